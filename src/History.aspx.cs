@@ -1,0 +1,90 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using soltevo = SMEPanel.soltevo;
+
+public partial class History : System.Web.UI.Page
+{
+    soltevo.Service ws = new soltevo.Service();
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            if (Session["value"] == null)
+            {
+                Response.Redirect("Default.aspx");
+                string script = "<script type=\"text/javascript\">alert('Session Time End !!!');window.location.href='Default.aspx'</script>";
+                ClientScript.RegisterStartupScript(GetType(), "scriptseeionended", script);
+            }
+            else
+            {
+                if (Request.QueryString["id"] == "all")
+                {
+                    soltevo.smepoststatus[] dt = ws.wsgetallsmepostpost();
+
+                    if (dt.Length != 0)
+                    {
+                        GridView1.DataSource = dt;
+                        GridView1.DataBind();
+                    }
+                }
+                else if (Request.QueryString["id"] == "delivered")
+                {
+                    soltevo.smepoststatus[] dt = ws.wspgetallsmepostdelivered();
+
+                    if (dt.Length != 0)
+                    {
+                        GridView1.DataSource = dt;
+                        GridView1.DataBind();
+                    }
+                }
+                else if (Request.QueryString["id"] == "underprocess")
+                {
+                    soltevo.smepoststatus[] dt = ws.wsgetallsmepostunderprocess();
+
+                    if (dt.Length != 0)
+                    {
+                        GridView1.DataSource = dt;
+                        GridView1.DataBind();
+                    }
+                }
+                else if (Request.QueryString["id"] == "pickup")
+                {
+                    soltevo.smepoststatus[] dt = ws.wsgetallsmepostpickup();
+
+                    if (dt.Length != 0)
+                    {
+                        GridView1.DataSource = dt;
+                        GridView1.DataBind();
+                    }
+                }
+
+            }
+        }
+    }
+
+    protected void GridView1_PageIndexChanging(object sender, GridViewPageEventArgs e)
+    {
+        GridView1.PageIndex = e.NewPageIndex;
+        GridView1.DataBind();
+        
+
+    }
+
+    protected void lnklogout_Click(object sender, EventArgs e)
+    {
+        if (Session["value"] != "Admin")
+        {
+            ws.AdminUpdatesubuserunamepassAsync((Convert.ToInt32(Session["uid"])), (Convert.ToInt32(Session["usertype"])), false);
+
+            Session.Clear();
+            Response.Redirect("login.aspx");
+        }
+        else
+        {
+            Session.Clear();
+            Response.Redirect("login.aspx");
+        }
+    }
+}

@@ -1,0 +1,169 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using SMEPanel.soltevo;
+using System.Security.Cryptography;
+
+namespace SMEPanel.Controllers
+{
+    public class HomeController : Controller
+    {
+        //Calling Web Servce
+        global::SMEPanel.soltevo.Service obj_ws = new global::SMEPanel.soltevo.Service();
+
+        public ActionResult Index()
+        {
+            return View();
+        }
+
+        public ActionResult Dashboard()
+        {
+            
+            return View();
+        }
+        public ActionResult CreateSMEView()
+        {
+
+                return View();
+        }
+        public ActionResult UploadView()
+        {
+            if (Session["LoginStatus"] != null)
+            {
+                return View();
+            }
+            else
+            {
+                return RedirectToAction("LoginPage", "Account");
+            }
+            
+        }
+        public ActionResult aadharupload()
+        {
+            Session["smei"] = "";
+            Session["adhara"] = "";
+            return View();
+        }
+
+        public ActionResult BankupUpload()
+        {
+            Session["shopa"] = "";
+            return View();
+        }
+
+        public ActionResult MapsView()
+        {
+            return View();
+        }
+
+        public ActionResult SingleStore()
+        {
+            return View();
+        }
+
+        public ActionResult image()
+        {
+            return View();
+        }
+
+        public ActionResult FeedbackView()
+        {
+            return View();
+        }
+
+        public ActionResult AddSMEView()
+        {
+            return View();
+        }
+        public ActionResult LoginPage()
+        {
+            return View();
+        }
+        public ActionResult SMELoginPage()
+        {
+            return View();
+        }
+        public ActionResult BDLoginPage()
+        {
+            return View();
+        }
+
+        public ActionResult notverified()
+        {
+            return View();
+        }
+
+         [HttpPost]
+          public ClassAuthentication notverifieddetails()
+        {
+            ClassAuthentication AddSMEs = new ClassAuthentication();
+            string BDZone1=Session["BDZone1"].ToString();
+            string BDZone2=Session["BDZone2"].ToString();
+            string BDZone3=Session["BDZone3"].ToString();
+            ClassAuthentication[] notverified = obj_ws.wsnotverifiedusers(BDZone1,BDZone2,BDZone3);
+            if (notverified != null && notverified.Length > 0)
+            {
+                AddSMEs = notverified[0];
+            }
+            return AddSMEs;
+        }
+
+        public ActionResult UserDetailView()
+        {
+            return View();
+        }
+        public ActionResult UpdatePasswordView()
+        {
+            return View();
+        }
+        public ActionResult DashboardView()
+        {
+            return View();
+        }
+        public ActionResult NotVerifiedView()
+        {
+            return View();
+        }
+        public ActionResult BDSMEView()
+        {
+            return View();
+        }
+
+        [HttpPost]
+        public ClassAuthentication GetPincodeByBD(int user_id)
+        {
+            ClassAuthentication EditMyVolunteer = new ClassAuthentication();
+            string responseXML = obj_ws.getdetailss(user_id,0);
+            EditMyVolunteer.ResponseXML = responseXML;
+            return EditMyVolunteer;
+        }
+
+        [HttpPost]
+        public ActionResult GetAllPincode()
+        {
+            pincode[] pincodeArray = obj_ws.wsgetallpincode();
+
+            int count_recoeds = pincodeArray.Count();
+            if (count_recoeds > 0)
+            {
+                return Json(new { Success = 1, ResponseText = "Displaying All pincode", pincodeArray=pincodeArray }, JsonRequestBehavior.AllowGet);
+                
+            }
+            else
+            {
+                return Json(new { Success = 0, ResponseText = "No Date Found...Please try...!" }, JsonRequestBehavior.AllowGet);
+            }
+        }
+
+        [HttpPost]
+        public ClassAuthentication CreateBDSMERelation(int user_id,int Pincode)
+        {
+            ClassAuthentication EditMyVolunteer = new ClassAuthentication();
+            string responseXML = obj_ws.getdetailss(user_id,Pincode);
+            EditMyVolunteer.ResponseXML = responseXML;
+            return EditMyVolunteer;
+        }
+
+    }
+}

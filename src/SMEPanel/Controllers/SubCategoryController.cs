@@ -1,0 +1,11 @@
+using System.Web;
+using System.Web.Mvc;
+
+namespace SMEPanel.Controllers
+{
+    public class SubCategoryController : Controller
+    {
+        //Calling Web Servce
+        global::SMEPanel.syranor.Service obj_ws = new global::SMEPanel.syranor.Service();
+    }
+}

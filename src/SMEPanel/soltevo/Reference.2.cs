@@ -1,0 +1,419 @@
+#pragma warning disable 1591
+
+namespace SMEPanel.soltevo {
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getfollowupuserCompletedEventHandler(object sender, getfollowupuserCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getmessagefromclienttoadminCompletedEventHandler(object sender, getmessagefromclienttoadminCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getnamemobilenoCompletedEventHandler(object sender, getnamemobilenoCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getnotificationsenderCompletedEventHandler(object sender, getnotificationsenderCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getnotificationshipperCompletedEventHandler(object sender, getnotificationshipperCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getorderinformationCompletedEventHandler(object sender, getorderinformationCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getotpCompletedEventHandler(object sender, getotpCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getpasscodeCompletedEventHandler(object sender, getpasscodeCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getpasscodenotificationCompletedEventHandler(object sender, getpasscodenotificationCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getpendingparcelbyorderidCompletedEventHandler(object sender, getpendingparcelbyorderidCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getpendingparcelsforcustomersCompletedEventHandler(object sender, getpendingparcelsforcustomersCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getprofiledetailsCompletedEventHandler(object sender, getprofiledetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getsendparcelnotificationonlocationCompletedEventHandler(object sender, getsendparcelnotificationonlocationCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getshippernotificationforsenderCompletedEventHandler(object sender, getshippernotificationforsenderCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getsmeuserwalletbypostidCompletedEventHandler(object sender, getsmeuserwalletbypostidCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void gettodaysactivityCompletedEventHandler(object sender, gettodaysactivityCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void gettodaysverifiedCompletedEventHandler(object sender, gettodaysverifiedCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void gettotalshipcostCompletedEventHandler(object sender, gettotalshipcostCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getuserlocationdatafromidCompletedEventHandler(object sender, getuserlocationdatafromidCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getusername1CompletedEventHandler(object sender, getusername1CompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getusernameCompletedEventHandler(object sender, getusernameCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getusernamefordisplayCompletedEventHandler(object sender, getusernamefordisplayCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getuserprofile1CompletedEventHandler(object sender, getuserprofile1CompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getuserprofileCompletedEventHandler(object sender, getuserprofileCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getuserwalletCompletedEventHandler(object sender, getuserwalletCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getzoneCompletedEventHandler(object sender, getzoneCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertAuthenticationCompletedEventHandler(object sender, insertAuthenticationCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertintocheckotpCompletedEventHandler(object sender, insertintocheckotpCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertintomessageCompletedEventHandler(object sender, insertintomessageCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertintopasscodeCompletedEventHandler(object sender, insertintopasscodeCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertintopaymentrequestCompletedEventHandler(object sender, insertintopaymentrequestCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertintoreferralLinksCompletedEventHandler(object sender, insertintoreferralLinksCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertintosendernotificationCompletedEventHandler(object sender, insertintosendernotificationCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertintoshipmentdetailsCompletedEventHandler(object sender, insertintoshipmentdetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertintoshippernotificationCompletedEventHandler(object sender, insertintoshippernotificationCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertintotbldeliverparcelCompletedEventHandler(object sender, insertintotbldeliverparcelCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertintotblsendparcelCompletedEventHandler(object sender, insertintotblsendparcelCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertintouserprofile1CompletedEventHandler(object sender, insertintouserprofile1CompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertintouserprofileCompletedEventHandler(object sender, insertintouserprofileCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertintoverifiedtableCompletedEventHandler(object sender, insertintoverifiedtableCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void insertuserverificationCompletedEventHandler(object sender, insertuserverificationCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void isFirsttripofcustCompletedEventHandler(object sender, isFirsttripofcustCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void notifySenderCompletedEventHandler(object sender, notifySenderCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void notifyShipperCompletedEventHandler(object sender, notifyShipperCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void reqSentSenderNotificationCompletedEventHandler(object sender, reqSentSenderNotificationCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void reqSentShipperNotificationCompletedEventHandler(object sender, reqSentShipperNotificationCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void selectprofilebyorderidCompletedEventHandler(object sender, selectprofilebyorderidCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void sendmessagestouserCompletedEventHandler(object sender, sendmessagestouserCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void setdeliverystatusofpasscodedetailsCompletedEventHandler(object sender, setdeliverystatusofpasscodedetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void setpicupstatusofpasscodedetailsCompletedEventHandler(object sender, setpicupstatusofpasscodedetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void shipperpendingparceldetailsCompletedEventHandler(object sender, shipperpendingparceldetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void spgetpostrequestbypostidCompletedEventHandler(object sender, spgetpostrequestbypostidCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void unassingedzoneCompletedEventHandler(object sender, unassingedzoneCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void unblockuserCompletedEventHandler(object sender, unblockuserCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void updatedeliverparceldeliverstatusCompletedEventHandler(object sender, updatedeliverparceldeliverstatusCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void updatedeliverparcelpickupstatusCompletedEventHandler(object sender, updatedeliverparcelpickupstatusCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void updatedpickupstatusdelCompletedEventHandler(object sender, updatedpickupstatusdelCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void updatedpickupstatusdeldeliveredCompletedEventHandler(object sender, updatedpickupstatusdeldeliveredCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void updatepickupstatussendCompletedEventHandler(object sender, updatepickupstatussendCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void updatepickupstatussenddeliveredCompletedEventHandler(object sender, updatepickupstatussenddeliveredCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void updatesendparceldeliverystatusCompletedEventHandler(object sender, updatesendparceldeliverystatusCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void updatesendparcelpickupstatusCompletedEventHandler(object sender, updatesendparcelpickupstatusCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void updatetblsendparcelCompletedEventHandler(object sender, updatetblsendparcelCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void updateuserverificationCompletedEventHandler(object sender, updateuserverificationCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void updateverificationstatusCompletedEventHandler(object sender, updateverificationstatusCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void updatezoneCompletedEventHandler(object sender, updatezoneCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsDeleteBDUserCompletedEventHandler(object sender, wsDeleteBDUserCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsDetailsupdateZoneByVerifierCompletedEventHandler(object sender, wsDetailsupdateZoneByVerifierCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsGettodaysVerifiedUserCompletedEventHandler(object sender, wsGettodaysVerifiedUserCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsUpdateSendParcelCompletedEventHandler(object sender, wsUpdateSendParcelCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsassignuserCompletedEventHandler(object sender, wsassignuserCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsauthenticationbyverifierCompletedEventHandler(object sender, wsauthenticationbyverifierCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wscheckotpalreadypresentCompletedEventHandler(object sender, wscheckotpalreadypresentCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wscreatesubuserCompletedEventHandler(object sender, wscreatesubuserCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wscreatesupportuserCompletedEventHandler(object sender, wscreatesupportuserCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsdeleteallshopsubsmedetailsCompletedEventHandler(object sender, wsdeleteallshopsubsmedetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsdeletecallbackuserCompletedEventHandler(object sender, wsdeletecallbackuserCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsdeletecategoryCompletedEventHandler(object sender, wsdeletecategoryCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsdeletefollowupCompletedEventHandler(object sender, wsdeletefollowupCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsdeleteparceldetailsCompletedEventHandler(object sender, wsdeleteparceldetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsdeletesubuserCompletedEventHandler(object sender, wsdeletesubuserCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsdeletesupportuserCompletedEventHandler(object sender, wsdeletesupportuserCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsdeletetblsmesendpostCompletedEventHandler(object sender, wsdeletetblsmesendpostCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsdetailsforpasscodeCompletedEventHandler(object sender, wsdetailsforpasscodeCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetallpincodeCompletedEventHandler(object sender, wsgetallpincodeCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetallsmeBasicDetailsCompletedEventHandler(object sender, wsgetallsmeBasicDetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetallsmeBasicDetailsforadminCompletedEventHandler(object sender, wsgetallsmeBasicDetailsforadminCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetallsmepostpickupCompletedEventHandler(object sender, wsgetallsmepostpickupCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetallsmepostpickupbypostidCompletedEventHandler(object sender, wsgetallsmepostpickupbypostidCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetallsmepostunderprocessCompletedEventHandler(object sender, wsgetallsmepostunderprocessCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetallsmepostunderprocessdetailsCompletedEventHandler(object sender, wsgetallsmepostunderprocessdetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetallsubsmedetailsCompletedEventHandler(object sender, wsgetallsubsmedetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetalltblsmecategoryCompletedEventHandler(object sender, wsgetalltblsmecategoryCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetalltblsmefeedbackCompletedEventHandler(object sender, wsgetalltblsmefeedbackCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetalltblsmeloginCompletedEventHandler(object sender, wsgetalltblsmeloginCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetalltblsmesendpostCompletedEventHandler(object sender, wsgetalltblsmesendpostCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetalltodayssmefeedbackCompletedEventHandler(object sender, wsgetalltodayssmefeedbackCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetbddetailsCompletedEventHandler(object sender, wsgetbddetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetbdidtblprofilepicCompletedEventHandler(object sender, wsgetbdidtblprofilepicCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetbdlogindetailsCompletedEventHandler(object sender, wsgetbdlogindetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetcallbackuserCompletedEventHandler(object sender, wsgetcallbackuserCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetcallbackuserforSubAdminCompletedEventHandler(object sender, wsgetcallbackuserforSubAdminCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetcategoryCompletedEventHandler(object sender, wsgetcategoryCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetcountfordetailsCompletedEventHandler(object sender, wsgetcountfordetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetdistrictbypincodeCompletedEventHandler(object sender, wsgetdistrictbypincodeCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetfollowupforSubAdminCompletedEventHandler(object sender, wsgetfollowupforSubAdminCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetlastshiporderidCompletedEventHandler(object sender, wsgetlastshiporderidCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetmobileforpostrequestCompletedEventHandler(object sender, wsgetmobileforpostrequestCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetmobiletblsmeloginCompletedEventHandler(object sender, wsgetmobiletblsmeloginCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetnonintresteduserdetailsCompletedEventHandler(object sender, wsgetnonintresteduserdetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetnonintresteduserforSubAdminCompletedEventHandler(object sender, wsgetnonintresteduserforSubAdminCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetpostanduserdetailsCompletedEventHandler(object sender, wsgetpostanduserdetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetsendpaeceldetailsbyorderidCompletedEventHandler(object sender, wsgetsendpaeceldetailsbyorderidCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetshipcostCompletedEventHandler(object sender, wsgetshipcostCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetshipperdetailsCompletedEventHandler(object sender, wsgetshipperdetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetshipperrouteCompletedEventHandler(object sender, wsgetshipperrouteCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetshopforallshopCompletedEventHandler(object sender, wsgetshopforallshopCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetsmeidforregisterCompletedEventHandler(object sender, wsgetsmeidforregisterCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetsmeidforregisterbyuseridCompletedEventHandler(object sender, wsgetsmeidforregisterbyuseridCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetsmeidsubsmedetailsCompletedEventHandler(object sender, wsgetsmeidsubsmedetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetsmeloginCompletedEventHandler(object sender, wsgetsmeloginCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetsmelogindetailsCompletedEventHandler(object sender, wsgetsmelogindetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetsmepasscodedetailsCompletedEventHandler(object sender, wsgetsmepasscodedetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetsmepasscodedetailsforcheckCompletedEventHandler(object sender, wsgetsmepasscodedetailsforcheckCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetsmepasscodesCompletedEventHandler(object sender, wsgetsmepasscodesCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetsmepostpickupbypostidCompletedEventHandler(object sender, wsgetsmepostpickupbypostidCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetsmereportCompletedEventHandler(object sender, wsgetsmereportCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetsmerequestalereadysendCompletedEventHandler(object sender, wsgetsmerequestalereadysendCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetsmesendpostforshipperCompletedEventHandler(object sender, wsgetsmesendpostforshipperCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetsourcesubsmedetailsCompletedEventHandler(object sender, wsgetsourcesubsmedetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgettblsmepackageCompletedEventHandler(object sender, wsgettblsmepackageCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetuserbddetailsCompletedEventHandler(object sender, wsgetuserbddetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetusersbasicdetailsCompletedEventHandler(object sender, wsgetusersbasicdetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetusersbasicdetailssCompletedEventHandler(object sender, wsgetusersbasicdetailssCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsgetviewshipperreguestCompletedEventHandler(object sender, wsgetviewshipperreguestCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinertintosmepasscodesCompletedEventHandler(object sender, wsinertintosmepasscodesCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinsertintoaddsmeCompletedEventHandler(object sender, wsinsertintoaddsmeCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinsertintocallbackCompletedEventHandler(object sender, wsinsertintocallbackCompletedEventArgs e);
+}
+
+#pragma warning restore 1591

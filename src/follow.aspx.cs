@@ -1,0 +1,79 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using soltevo = SMEPanel.soltevo;
+
+public partial class follow : System.Web.UI.Page
+{
+    soltevo.Service ws = new soltevo.Service();
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            if (Session["value"] == null)
+            {
+                Response.Redirect("Default.aspx");
+                string script = "<script type=\"text/javascript\">alert('Session Time End !!!');window.location.href='Default.aspx'</script>";
+                ClientScript.RegisterStartupScript(GetType(), "scriptseeionended", script);
+            }
+            else
+            {
+                if (Request.QueryString["type"] == "admin")
+                {
+
+                    soltevo.AddSmes[] ds = ws.wsgetfollowupforSubAdmin(0);
+                    if (ds.Length != 0)
+                    {
+                        grdSMEsearch.DataSource = ds;
+                        grdSMEsearch.DataBind();
+                    }
+                    else
+                    {
+                        string script = "<script type=\"text/javascript\">alert('No records!!!');</script>";
+                        ClientScript.RegisterStartupScript(GetType(), "scripterrorinfo", script);
+                    }
+                }
+                else if (Request.QueryString["type"] == "user")
+                {
+
+                    soltevo.AddSmes[] ds = ws.wsgetfollowupforSubAdmin(Convert.ToInt32(Session["Userid"]));
+                    if (ds.Length != 0)
+                    {
+                        grdSMEsearch.DataSource = ds;
+                        grdSMEsearch.DataBind();
+                    }
+                    else
+                    {
+                        string script = "<script type=\"text/javascript\">alert('No records!!!');</script>";
+                        ClientScript.RegisterStartupScript(GetType(), "scripterrorinfo", script);
+                    }
+                }
+            }
+        }
+
+    }
+
+    protected void grdSMEsearch_PageIndexChanging(object sender, GridViewPageEventArgs e)
+    {
+        grdSMEsearch.PageIndex = e.NewPageIndex;
+        grdSMEsearch.DataBind();
+
+    }
+
+    protected void lnklogout_Click(object sender, EventArgs e)
+    {
+        if (Session["value"] != "Admin")
+        {
+            ws.AdminUpdatesubuserunamepassAsync((Convert.ToInt32(Session["uid"])), (Convert.ToInt32(Session["usertype"])), false);
+
+            Session.Clear();
+            Response.Redirect("login.aspx");
+        }
+        else
+        {
+            Session.Clear();
+            Response.Redirect("login.aspx");
+        }
+    }
+}
