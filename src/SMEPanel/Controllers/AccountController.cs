@@ -196,14 +196,14 @@ namespace SMEPanel.Controllers
         {
             string result = "";
             subsme obj = new subsme();
-            obj.shopname = objall.shopname;
-            obj.ownername = objall.ownername;
-            obj.ownermobileno = objall.ownermobileno;
-            obj.emailid = objall.emailid;
-            obj.address = objall.address;
-            obj.pincode = objall.pincode;
-            obj.createdby = objall.createdby;
-            obj.createddate = objall.createddate;
+            obj.subsme_shopname = objall.subsme_shopname;
+            obj.subsme_name = objall.subsme_name;
+            obj.subsme_mobile = objall.subsme_mobile;
+            obj.subsme_email = objall.subsme_email;
+            obj.subsme_address = objall.subsme_address;
+            obj.subsme_pin = objall.subsme_pin;
+            obj.user_id = objall.user_id;
+            obj.subsme_createddate = objall.subsme_createddate;
             string get_result = obj_ws.wsinsertsubsmedetails(obj);
             result = get_result;
             return result;

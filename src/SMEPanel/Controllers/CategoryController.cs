@@ -6,6 +6,6 @@ namespace SMEPanel.Controllers
     public class CategoryController : Controller
     {
         //Calling Web Servce
-        global::SMEPanel.syranor.Service obj_ws = new global::SMEPanel.syranor.Service();
+        global::SMEPanel.soltevo.Service obj_ws = new global::SMEPanel.soltevo.Service();
     }
 }

@@ -6,6 +6,6 @@ namespace SMEPanel.Controllers
     public class StoreController : Controller
     {
         //Calling Web Servce
-        global::SMEPanel.zaldevio.Service obj_ws = new global::SMEPanel.zaldevio.Service();
+        global::SMEPanel.soltevo.Service obj_ws = new global::SMEPanel.soltevo.Service();
     }
 }

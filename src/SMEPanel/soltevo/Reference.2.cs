@@ -414,6 +414,408 @@ namespace SMEPanel.soltevo {
 
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
     public delegate void wsinsertintocallbackCompletedEventHandler(object sender, wsinsertintocallbackCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void ActivateUserProfileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void AdminDeleteAdminCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void AdminDeleteSubUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void AdminInsertIntoAdminLoginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void AdminInsertIntoSubUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void AdminLoginDetailsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void AdminLoginDetails1CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void AdminUpdateAdminunamepassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void AdminUpdatesubuserunamepassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void AdmingetalladmindataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void AdmingetallsubuserdataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void AdmingetallsupportuserdataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void AuthenticateAdminCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void AuthenticateSubUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void AuthenticateSubUser1CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void CancelTripByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void CheckLoginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void CheckUserISVerifiedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void DecryptCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void DeleteActivationRequestCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void DistanceMoneyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void EncryptCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetAccountDetailsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetAllActivatedSendParcelReqCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetAllPaymentRequestCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetAllPendingParcelbylocCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetAllRegisteredUserDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetAllSendParcelReqCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetAllShipperForCustomerOnLocCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetLoginUserDetailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetRegisteredUserDetailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetRegisteredUserprofileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetRegistereduserverificationCompletedEventHandler(object sender, GetRegistereduserverificationCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetSendParcelsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetStatusOfParcelFromOrderIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetTripOFcustbyDPidCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetTripOfCustomerByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetUserAuthenticationDataCompletedEventHandler(object sender, GetUserAuthenticationDataCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetUserIdByUserNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetUserProfileInfoFromIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void GetUserStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void InsertAccountNoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void InsertIntoUserStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void IsProfileUpdatedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void IsUserStatusAvailableCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void IsUserVerifiedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void RescheduleTripCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void SendMassageToAdminCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void SubuserLoginDetailsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void UpdateAccountDetailsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void UpdateProfilePicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void UpdateSendParcelCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void UpdateUserProfileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void blockuserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void checkAccountdetailsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void checkordidavilbleinpasscodedetailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void checkreqavailinpasscodedetailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void checkuseralreadyavailableCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void checkvarificationdataCompletedEventHandler(object sender, checkvarificationdataCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void checkverifieduserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void datafromreferralLinksCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void deletefromsendernotificationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void deletefromshippernotificationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void deletefromshippernotificationbyidCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void deleteuseraccountCompletedEventHandler(object sender, deleteuseraccountCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void forgotpasswordCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getAllPincodesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getCustidCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getCustidbyorderidCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getShippersIDFromLocationMatchCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getUpdateDetailsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getUserActivationDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getUserActivationData1CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getUserMessagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getUserStateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getallcurrentparcelsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getalldeleveredparcelsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getallincompleteuserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getallpendingparcelsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getallsendersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getallsendersandshippersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getallshippersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getallusersnotsubmitteddocsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getallverifiedusersdataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getallverifiedusersforclientCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getdetailsCompletedEventHandler(object sender, getdetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void getdetailssCompletedEventHandler(object sender, getdetailssCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinsertintofeedbackCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinsertintofollowusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinsertintononintononintrestedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinsertintopasscodedetailsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinsertintosmepostrequestCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinsertintotblbbCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinsertintotbluserwalletCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinsertintoupdateZoneByVerifierCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinsertintouserprofilesubCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinsertsubsmedetailsCompletedEventHandler(object sender, wsinsertsubsmedetailsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinserttblprofilepicCompletedEventHandler(object sender, wsinserttblprofilepicCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinserttblsmecategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinserttblsmefeedbackCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinserttblsmeloginCompletedEventHandler(object sender, wsinserttblsmeloginCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinserttblsmepackageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinserttblsmesendpostCompletedEventHandler(object sender, wsinserttblsmesendpostCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsinserttblsmewalletCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsisrequestalreadysendCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsisshipperalreadyregisterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsisshipperrequestalreadysendCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsmytotalpackagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsmytotalshipmentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsnotverifiedusersCompletedEventHandler(object sender, wsnotverifiedusersCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wspgetallsmepostdeliveredCompletedEventHandler(object sender, wspgetallsmepostdeliveredCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wspgetsmepostdeliveredbypostidCompletedEventHandler(object sender, wspgetsmepostdeliveredbypostidCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsprofileupdateZoneByVerifierCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsselectcustfeedbackCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdateallshopsubsmedetailsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatecategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdateotpCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatepasscodedetailsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatepasstblsmeloginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatepasstblsmelogindetailsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatepasswordCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatepasswordtblbdloginCompletedEventHandler(object sender, wsupdatepasswordtblbdloginCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatesmedelpasscodeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatesmedelstatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatesmepickstatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatesmesendpostCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatetablesendparcelCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatetblbdloginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatetblprofilepicCompletedEventHandler(object sender, wsupdatetblprofilepicCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatetblsmebasicdetailsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatetblsmewalletCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdatetblsmewalletbyshipperCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsupdateuserwalletCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.81.0")]
+    public delegate void wsvarificationverifyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 }
 
 #pragma warning restore 1591

@@ -606,5 +606,212 @@ namespace SMEPanel.soltevo
             }
             InvokeAsync("wsgetbdidtblprofilepic", new object[] { bd_id }, wsgetbdidtblprofilepicOperationCompleted, userState);
         }
+    
+
+        [SoapDocumentMethod("http://tempuri.org/wsgetallsmepostpost", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public smepoststatus[] wsgetallsmepostpost()
+        {
+            object[] results = Invoke("wsgetallsmepostpost", new object[0]);
+            return (smepoststatus[])results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsgettblsmepackage", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public AddSmes[] wsgettblsmepackage(int user_id)
+        {
+            object[] results = Invoke("wsgettblsmepackage", new object[] { user_id });
+            return (AddSmes[])results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsgetalltblsmecategory", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public smeCategory[] wsgetalltblsmecategory(int user_id)
+        {
+            object[] results = Invoke("wsgetalltblsmecategory", new object[] { user_id });
+            return (smeCategory[])results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/spgetpostrequestbypostid", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public UserProfile[] spgetpostrequestbypostid(int post_id)
+        {
+            object[] results = Invoke("spgetpostrequestbypostid", new object[] { post_id });
+            return (UserProfile[])results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/AdminUpdatesubuserunamepass", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public void AdminUpdatesubuserunamepass(int uid, int usertype, bool status)
+        {
+            Invoke("AdminUpdatesubuserunamepass", new object[] { uid, usertype, status });
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsgetsmepasscodedetails", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public smepasscodedetails[] wsgetsmepasscodedetails(int post_id)
+        {
+            object[] results = Invoke("wsgetsmepasscodedetails", new object[] { post_id });
+            return (smepasscodedetails[])results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsgetsmeidforregisterbyuserid", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public AddSmes[] wsgetsmeidforregisterbyuserid(long user_id)
+        {
+            object[] results = Invoke("wsgetsmeidforregisterbyuserid", new object[] { user_id });
+            return (AddSmes[])results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsupdatetblsmebasicdetails", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string wsupdatetblsmebasicdetails(AddSmes obj)
+        {
+            object[] results = Invoke("wsupdatetblsmebasicdetails", new object[] { obj });
+            return (string)results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsupdatesmesendpost", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string wsupdatesmesendpost(smesendpost obj)
+        {
+            object[] results = Invoke("wsupdatesmesendpost", new object[] { obj });
+            return (string)results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsupdatepasstblsmelogin", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string wsupdatepasstblsmelogin(int user_id, string pass)
+        {
+            object[] results = Invoke("wsupdatepasstblsmelogin", new object[] { user_id, pass });
+            return (string)results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsupdatecategory", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string wsupdatecategory(int id, int user_id, string category)
+        {
+            object[] results = Invoke("wsupdatecategory", new object[] { id, user_id, category });
+            return (string)results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsupdateallshopsubsmedetails", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string wsupdateallshopsubsmedetails(subsme obj)
+        {
+            object[] results = Invoke("wsupdateallshopsubsmedetails", new object[] { obj });
+            return (string)results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsinserttblsmecategory", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string wsinserttblsmecategory(int user_id, string category)
+        {
+            object[] results = Invoke("wsinserttblsmecategory", new object[] { user_id, category });
+            return (string)results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsinertintosmepasscodes", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string wsinertintosmepasscodes(int shipper_custid, int post_id, int packagecost, string picpasscode, string delpasscode, bool pick_status, bool del_status)
+        {
+            object[] results = Invoke("wsinertintosmepasscodes", new object[] { shipper_custid, post_id, packagecost, picpasscode, delpasscode, pick_status, del_status });
+            return (string)results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsgetusersbasicdetailss", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public bdpanel[] wsgetusersbasicdetailss(int user_id)
+        {
+            object[] results = Invoke("wsgetusersbasicdetailss", new object[] { user_id });
+            return (bdpanel[])results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsgetsourcesubsmedetails", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public subsme[] wsgetsourcesubsmedetails(int user_id, string shopname)
+        {
+            object[] results = Invoke("wsgetsourcesubsmedetails", new object[] { user_id, shopname });
+            return (subsme[])results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsgetsmelogin", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public AddSmes[] wsgetsmelogin(int user_id)
+        {
+            object[] results = Invoke("wsgetsmelogin", new object[] { user_id });
+            return (AddSmes[])results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsgetshipperdetails", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public smepoststatus[] wsgetshipperdetails(int post_id)
+        {
+            object[] results = Invoke("wsgetshipperdetails", new object[] { post_id });
+            return (smepoststatus[])results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsgetmobileforpostrequest", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public smesendpost[] wsgetmobileforpostrequest(int post_id)
+        {
+            object[] results = Invoke("wsgetmobileforpostrequest", new object[] { post_id });
+            return (smesendpost[])results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsgetdistrictbypincode", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public pincode[] wsgetdistrictbypincode(string pin)
+        {
+            object[] results = Invoke("wsgetdistrictbypincode", new object[] { pin });
+            return (pincode[])results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsgetcountfordetails", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public int wsgetcountfordetails(int post_id)
+        {
+            object[] results = Invoke("wsgetcountfordetails", new object[] { post_id });
+            return (int)results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsgetcategory", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public smeCategory[] wsgetcategory(string category, int user_id)
+        {
+            object[] results = Invoke("wsgetcategory", new object[] { category, user_id });
+            return (smeCategory[])results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsdeletetblsmesendpost", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string wsdeletetblsmesendpost(int user_id, int post_id)
+        {
+            object[] results = Invoke("wsdeletetblsmesendpost", new object[] { user_id, post_id });
+            return (string)results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsdeletecategory", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string wsdeletecategory(int id, int user_id)
+        {
+            object[] results = Invoke("wsdeletecategory", new object[] { id, user_id });
+            return (string)results[0];
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/wsdeleteallshopsubsmedetails", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string wsdeleteallshopsubsmedetails(int user_id, int id)
+        {
+            object[] results = Invoke("wsdeleteallshopsubsmedetails", new object[] { user_id, id });
+            return (string)results[0];
+        }
+
+        public void AdminUpdatesubuserunamepassAsync(int uid, int usertype, bool status)
+        {
+            AdminUpdatesubuserunamepassAsync(uid, usertype, status, null);
+        }
+
+        public void AdminUpdatesubuserunamepassAsync(int uid, int usertype, bool status, object userState)
+        {
+            if (AdminUpdatesubuserunamepassOperationCompleted == null)
+            {
+                AdminUpdatesubuserunamepassOperationCompleted = new SendOrPostCallback(OnAdminUpdatesubuserunamepassOperationCompleted);
+            }
+            InvokeAsync("AdminUpdatesubuserunamepass", new object[] { uid, usertype, status }, AdminUpdatesubuserunamepassOperationCompleted, userState);
+        }
+
+        private void OnAdminUpdatesubuserunamepassOperationCompleted(object arg)
+        {
+            if (AdminUpdatesubuserunamepassCompleted != null)
+            {
+                InvokeCompletedEventArgs args = (InvokeCompletedEventArgs)arg;
+                AdminUpdatesubuserunamepassCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(args.Error, args.Cancelled, args.UserState));
+            }
+        }
+
+        private void OnwsgetbdidtblprofilepicOperationCompleted(object arg)
+        {
+            if (wsgetbdidtblprofilepicCompleted != null)
+            {
+                InvokeCompletedEventArgs args = (InvokeCompletedEventArgs)arg;
+                wsgetbdidtblprofilepicCompleted(this, new wsgetbdidtblprofilepicCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+            }
+        }
     }
 }

@@ -215,7 +215,7 @@ namespace SMEPanel.soltevo {
         /// sends, and this proxy does not interpret it.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/insertintopasscode", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string insertintopasscode(passcode objpasscode) {
+        public string insertintopasscode(passcodes objpasscode) {
             object[] results = this.Invoke("insertintopasscode", new object[] {
                         objpasscode});
             // A string return that arrives as nil comes back as null, so callers comparing the
@@ -223,11 +223,11 @@ namespace SMEPanel.soltevo {
             return ((string)(results[0]));
         }
         
-        public void insertintopasscodeAsync(passcode objpasscode) {
+        public void insertintopasscodeAsync(passcodes objpasscode) {
             this.insertintopasscodeAsync(objpasscode, null);
         }
         
-        public void insertintopasscodeAsync(passcode objpasscode, object userState) {
+        public void insertintopasscodeAsync(passcodes objpasscode, object userState) {
             if ((this.insertintopasscodeOperationCompleted == null)) {
                 this.insertintopasscodeOperationCompleted = new System.Threading.SendOrPostCallback(this.OninsertintopasscodeOperationCompleted);
             }
@@ -246,17 +246,17 @@ namespace SMEPanel.soltevo {
         /// Takes a passcode object, like the other passcode operations, rather than a sendparcel.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/updatedpickupstatusdel", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string updatedpickupstatusdel(passcode objpasscode) {
+        public string updatedpickupstatusdel(passcodes objpasscode) {
             object[] results = this.Invoke("updatedpickupstatusdel", new object[] {
                         objpasscode});
             return ((string)(results[0]));
         }
         
-        public void updatedpickupstatusdelAsync(passcode objpasscode) {
+        public void updatedpickupstatusdelAsync(passcodes objpasscode) {
             this.updatedpickupstatusdelAsync(objpasscode, null);
         }
         
-        public void updatedpickupstatusdelAsync(passcode objpasscode, object userState) {
+        public void updatedpickupstatusdelAsync(passcodes objpasscode, object userState) {
             if ((this.updatedpickupstatusdelOperationCompleted == null)) {
                 this.updatedpickupstatusdelOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdatedpickupstatusdelOperationCompleted);
             }
@@ -276,17 +276,17 @@ namespace SMEPanel.soltevo {
         /// to its own server action.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/updatepickupstatussend", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string updatepickupstatussend(passcode objpasscode) {
+        public string updatepickupstatussend(passcodes objpasscode) {
             object[] results = this.Invoke("updatepickupstatussend", new object[] {
                         objpasscode});
             return ((string)(results[0]));
         }
         
-        public void updatepickupstatussendAsync(passcode objpasscode) {
+        public void updatepickupstatussendAsync(passcodes objpasscode) {
             this.updatepickupstatussendAsync(objpasscode, null);
         }
         
-        public void updatepickupstatussendAsync(passcode objpasscode, object userState) {
+        public void updatepickupstatussendAsync(passcodes objpasscode, object userState) {
             if ((this.updatepickupstatussendOperationCompleted == null)) {
                 this.updatepickupstatussendOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdatepickupstatussendOperationCompleted);
             }
@@ -306,17 +306,17 @@ namespace SMEPanel.soltevo {
         /// insertintopasscode sends.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getpasscode", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataSet getpasscode(passcode objpasscode) {
+        public System.Data.DataSet getpasscode(passcodes objpasscode) {
             object[] results = this.Invoke("getpasscode", new object[] {
                         objpasscode});
             return ((System.Data.DataSet)(results[0]));
         }
         
-        public void getpasscodeAsync(passcode objpasscode) {
+        public void getpasscodeAsync(passcodes objpasscode) {
             this.getpasscodeAsync(objpasscode, null);
         }
         
-        public void getpasscodeAsync(passcode objpasscode, object userState) {
+        public void getpasscodeAsync(passcodes objpasscode, object userState) {
             if ((this.getpasscodeOperationCompleted == null)) {
                 this.getpasscodeOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetpasscodeOperationCompleted);
             }
