@@ -78,6 +78,9 @@ namespace SMEPanel.Controllers
                 Session["LoginStatus"] = LoginStatus;
                 Session["CreatedBy"] = obj_array[0].createdBy;
                 Session["MobileNo"] = obj_array[0].mobile;
+                Session["User_id"] = obj_array[0].userid;
+                Session["username"] = email;
+                Session["password"] = password;
                 return Json(new { Success = 1, ResponseText = "SMe Detail Displaying Successfully..!", smedetails = obj_array }, JsonRequestBehavior.AllowGet);
             }
             else
@@ -103,6 +106,9 @@ namespace SMEPanel.Controllers
                 Session["LoginStatus"] = LoginStatus;
                 Session["CreatedBy"] = obj_array[0].bd_id;
                 Session["MobileNo"] = obj_array[0].mobile;
+                Session["BDZone1"] = obj_array[0].Zone;
+                Session["BDZone2"] = obj_array[0].Zone1;
+                Session["BDZone3"] = obj_array[0].Zone2;
 
                 return Json(new { Success = 1, ResponseText = "SMe Detail Displaying Successfully..!", smedetails = obj_array }, JsonRequestBehavior.AllowGet);
             }
@@ -186,7 +192,7 @@ namespace SMEPanel.Controllers
         {
             Session["userid"] = null;
 
-            return RedirectToAction("LoginPage", "Account");
+            return RedirectToAction("LoginPage", "Home");
 
         }
 

@@ -35,7 +35,7 @@ namespace SMEPanel.Controllers
             }
             else
             {
-                return RedirectToAction("LoginPage", "Account");
+                return RedirectToAction("LoginPage", "Home");
             }
             
         }
@@ -95,7 +95,7 @@ namespace SMEPanel.Controllers
         }
 
          [HttpPost]
-          public ClassAuthentication notverifieddetails()
+          public ActionResult notverifieddetails()
         {
             ClassAuthentication AddSMEs = new ClassAuthentication();
             string BDZone1=Session["BDZone1"].ToString();
@@ -106,7 +106,7 @@ namespace SMEPanel.Controllers
             {
                 AddSMEs = notverified[0];
             }
-            return AddSMEs;
+            return Json(AddSMEs);
         }
 
         public ActionResult UserDetailView()
@@ -131,12 +131,12 @@ namespace SMEPanel.Controllers
         }
 
         [HttpPost]
-        public ClassAuthentication GetPincodeByBD(int user_id)
+        public ActionResult GetPincodeByBD(int user_id)
         {
             ClassAuthentication EditMyVolunteer = new ClassAuthentication();
             string responseXML = obj_ws.getdetailss(user_id,0);
             EditMyVolunteer.ResponseXML = responseXML;
-            return EditMyVolunteer;
+            return Json(EditMyVolunteer);
         }
 
         [HttpPost]
@@ -157,12 +157,12 @@ namespace SMEPanel.Controllers
         }
 
         [HttpPost]
-        public ClassAuthentication CreateBDSMERelation(int user_id,int Pincode)
+        public ActionResult CreateBDSMERelation(int user_id,int Pincode)
         {
             ClassAuthentication EditMyVolunteer = new ClassAuthentication();
             string responseXML = obj_ws.getdetailss(user_id,Pincode);
             EditMyVolunteer.ResponseXML = responseXML;
-            return EditMyVolunteer;
+            return Json(EditMyVolunteer);
         }
 
     }

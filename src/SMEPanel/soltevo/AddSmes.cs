@@ -57,6 +57,12 @@ namespace SMEPanel.soltevo {
         
         private string profilepicField;
         
+        private string zone1Field;
+        
+        private string zone2Field;
+        
+        private int usertypeField;
+        
         /// <remarks/>
         public long userid {
             get {
@@ -294,6 +300,36 @@ namespace SMEPanel.soltevo {
             }
             set {
                 this.profilepicField = value;
+            }
+        }
+            
+        /// <remarks/>
+        public string Zone1 {
+            get {
+                return this.zone1Field;
+            }
+            set {
+                this.zone1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Zone2 {
+            get {
+                return this.zone2Field;
+            }
+            set {
+                this.zone2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int usertype {
+            get {
+                return this.usertypeField;
+            }
+            set {
+                this.usertypeField = value;
             }
         }
     }
