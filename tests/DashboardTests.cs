@@ -1,0 +1,139 @@
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using Xunit;
+
+namespace Tests
+{
+    public class DashboardTests
+    {
+        [Fact]
+        public void HomeShowsTheSignedInSmeElseGoesToIndex()
+        {
+            using (var site = new Site())
+            {
+                Assert.EndsWith("/", site.Get("/DashBoard/Home").Headers.Location.OriginalString);
+                site.Post("/Account/SMELoginChecking", "email", "ravi@stores.test", "password", "ravi123", "createdBy", "0");
+                Assert.Contains("Ravi Kumar, Ravi Stores", Site.Text(site.Get("/DashBoard/Home")));
+            }
+        }
+
+        [Fact]
+        public void ShopIsAddedListedEditedAndDeleted()
+        {
+            using (var site = new Site())
+            {
+                AccountTests.SignUpAndIn(site, out _);
+                Assert.Contains("Record Successfully Save", Site.Text(site.Post("/DashBoard/AddShop", "name", "Asha", "email", "a@shop.test",
+                    "shopname", "Asha Corner", "location", "Koti", "address", "Bank Street", "mobile", "9876500002", "altmobile", "9876500003",
+                    "pin", "500001", "zone", "Hyderabad")));
+                string list = Site.Text(site.Get("/DashBoard/AllShops"));
+                string id = System.Text.RegularExpressions.Regex.Match(list, "name=\"editid\" value=\"(\\d+)\"").Groups[1].Value;
+                Assert.Contains("value=\"Asha Corner\"", list);
+                string edited = Site.Text(site.Post("/DashBoard/AllShops", "editid", id, "prvpincode", "500001", "name", "Asha", "email", "a@shop.test",
+                    "shopname", "Asha Corner Two", "location", "Koti", "address", "Bank Street", "mobile", "9876500002", "altmobile", "9876500003",
+                    "pin", "", "zone", "Hyderabad"));
+                Assert.Contains("Your shop successfully updated", edited);
+                Assert.Contains("value=\"Asha Corner Two\"", edited);
+                Assert.DoesNotContain("Asha Corner", Site.Text(site.Post("/DashBoard/AllShops", "deleteid", id)));
+            }
+        }
+
+        [Fact]
+        public void MyPackageShowsTheAmountOrAsksToContactTheTeam()
+        {
+            using (var site = new Site())
+            {
+                AccountTests.SignUpAndIn(site, out _);
+                Assert.Contains("Please contact obvaVik team", Site.Text(site.Get("/DashBoard/MyPackage")));
+            }
+            using (var site = new Site())
+            {
+                site.Post("/Account/SMELoginChecking", "email", "ravi@stores.test", "password", "ravi123", "createdBy", "0");
+                Assert.Contains("Package amount: 5000", Site.Text(site.Get("/DashBoard/MyPackage")));
+            }
+        }
+
+        [Fact]
+        public void ProfileIsUpdatedWithAPicture()
+        {
+            using (var site = new Site())
+            {
+                string id;
+                AccountTests.SignUpAndIn(site, out id);
+                var form = new MultipartFormDataContent();
+                string[] fields = { "name", "Asha Rani", "email", "asha@rani.test", "shopname", "Rani Stores", "location", "Koti", "address", "Bank Street",
+                    "mobile", "9876500004", "altmobile", "9876500005", "pin", "500034", "zone", "Hyderabad", "prvimage", "" };
+                for (int i = 0; i < fields.Length; i += 2) form.Add(new StringContent(fields[i + 1]), fields[i]);
+                string picture = "profile" + id + ".png";
+                form.Add(new ByteArrayContent(new byte[] { 137, 80, 78, 71 }), "File", picture);
+                string page = Site.Text(site.Send(new HttpRequestMessage(HttpMethod.Post, "/DashBoard/MyProfile") { Content = form }));
+                Assert.Contains("Your profile successfully updated", page);
+                Assert.Contains("value=\"Asha Rani\"", page);
+                Assert.Contains(picture, page);
+                Assert.True(File.Exists(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../src/Images", picture)));
+            }
+        }
+
+        [Fact]
+        public void PasswordChangeTakesEffectAtTheNextSignIn()
+        {
+            using (var site = new Site())
+            {
+                string email = AccountTests.SignUpAndIn(site, out _);
+                Assert.Contains("Your Password Is Updated", Site.Text(site.Post("/DashBoard/Account", "pass", "newpw")));
+                Assert.Contains("\"Success\":0", Site.Text(site.Post("/Account/SMELoginChecking", "email", email, "password", "pw1", "createdBy", "0")));
+                Assert.Contains("\"Success\":1", Site.Text(site.Post("/Account/SMELoginChecking", "email", email, "password", "newpw", "createdBy", "0")));
+            }
+        }
+
+        [Fact]
+        public void CategoryIsAddedCheckedRenamedAndDeleted()
+        {
+            using (var site = new Site())
+            {
+                AccountTests.SignUpAndIn(site, out _);
+                string list = Site.Text(site.Post("/DashBoard/AddCategory", "category", "Sarees"));
+                string id = System.Text.RegularExpressions.Regex.Match(list, "name=\"id\" value=\"(\\d+)\"").Groups[1].Value;
+                Assert.Contains("value=\"Sarees\"", list);
+                Assert.Equal("Please Enter Different Category", Site.Text(site.Get("/DashBoard/CheckCategory?category=Sarees")));
+                Assert.Equal("", Site.Text(site.Get("/DashBoard/CheckCategory?category=Shoes")));
+                site.Post("/DashBoard/UpdateCategory", "id", id, "category", "Silk Sarees");
+                Assert.Contains("value=\"Silk Sarees\"", Site.Text(site.Get("/DashBoard/AddCategory")));
+                site.Get("/DashBoard/DeleteCategory?id=" + id);
+                Assert.DoesNotContain("Sarees", Site.Text(site.Get("/DashBoard/AddCategory")));
+            }
+        }
+
+        [Fact]
+        public void GetDistrictGivesThePincodesDistrict()
+        {
+            using (var site = new Site())
+                Assert.Equal("Visakhapatnam", Site.Text(site.Get("/DashBoard/GetDistrict?pin=530001")));
+        }
+
+        [Fact]
+        public void TermsAndErrorPagesOpen()
+        {
+            using (var site = new Site())
+            {
+                Assert.Contains("Terms and conditions", Site.Text(site.Get("/DashBoard/Terms")));
+                Assert.Contains("/DashBoard/Error404", site.Get("/Nowhere/Page").Headers.Location.OriginalString);
+                Assert.Contains("Page not found", Site.Text(site.Get("/DashBoard/Error404")));
+                Assert.Contains("/DashBoard/Error500", site.Get("/DashBoard/shipperrequist?id=1").Headers.Location.OriginalString);
+                Assert.Contains("Something went wrong", Site.Text(site.Get("/DashBoard/Error500")));
+            }
+        }
+
+        [Fact]
+        public void LogoutEndsTheSession()
+        {
+            using (var site = new Site())
+            {
+                AccountTests.SignUpAndIn(site, out _);
+                Assert.EndsWith("/", site.Get("/DashBoard/Logout").Headers.Location.OriginalString);
+                Assert.EndsWith("/", site.Get("/DashBoard/Home").Headers.Location.OriginalString);
+            }
+        }
+    }
+}
