@@ -952,7 +952,7 @@ HttpPostedFileBase file,string hstatus)
 
             mail.Body = Body;
             mail.IsBodyHtml = true;
-            SmtpClient SmtpServer = new SmtpClient("smtp.gmail.com");
+            SmtpClient SmtpServer = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpHost"]);
             SmtpServer.Port = 587;
             SmtpServer.UseDefaultCredentials = false;
             SmtpServer.Credentials = new System.Net.NetworkCredential("YOUR_SMTP_USERNAME", "YOUR_SMTP_PASSWORD");
