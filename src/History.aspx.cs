@@ -67,6 +67,7 @@ public partial class History : System.Web.UI.Page
     protected void GridView1_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         GridView1.PageIndex = e.NewPageIndex;
+        GridView1.DataSource = Request.QueryString["id"] == "delivered" ? ws.wspgetallsmepostdelivered() : Request.QueryString["id"] == "underprocess" ? ws.wsgetallsmepostunderprocess() : Request.QueryString["id"] == "pickup" ? ws.wsgetallsmepostpickup() : ws.wsgetallsmepostpost();
         GridView1.DataBind();
         
 

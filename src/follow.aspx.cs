@@ -57,6 +57,7 @@ public partial class follow : System.Web.UI.Page
     protected void grdSMEsearch_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         grdSMEsearch.PageIndex = e.NewPageIndex;
+        grdSMEsearch.DataSource = ws.wsgetfollowupforSubAdmin(Request.QueryString["type"] == "admin" ? 0 : Convert.ToInt32(Session["Userid"]));
         grdSMEsearch.DataBind();
 
     }

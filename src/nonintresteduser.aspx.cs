@@ -62,6 +62,7 @@ public partial class nonintresteduser : System.Web.UI.Page
     protected void grdsendpost_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         grdsendpost.PageIndex = e.NewPageIndex;
+        grdsendpost.DataSource = ws.wsgetnonintresteduserforSubAdmin(Request.QueryString["type"] == "admin" ? "0" : Convert.ToInt32(Session["Userid"]).ToString());
         grdsendpost.DataBind();
 
     }
