@@ -326,7 +326,7 @@ namespace SMEPanel.Controllers
             }
             else
             {
-                ViewBag.msg = "insufficient amount";
+                Session["message"] = "insufficient amount";
             }
             return RedirectToAction("SendPost");
         }
