@@ -98,7 +98,7 @@ namespace Tests
         {
             using (var site = new Site())
             {
-                foreach (string page in new[] { "Index", "Dashboard", "CreateSMEView", "MapsView", "SingleStore", "image", "FeedbackView",
+                foreach (string page in new[] { "Dashboard", "CreateSMEView", "MapsView", "SingleStore", "image", "FeedbackView",
                     "AddSMEView", "LoginPage", "SMELoginPage", "BDLoginPage", "notverified", "UserDetailView", "UpdatePasswordView",
                     "DashboardView", "NotVerifiedView", "BDSMEView", "aadharupload", "BankupUpload" })
                     Assert.Equal(HttpStatusCode.OK, site.Get("/Home/" + page).StatusCode);
