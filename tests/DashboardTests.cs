@@ -1,6 +1,5 @@
 using System.IO;
 using System.Net;
-using System.Net.Http;
 using Xunit;
 
 namespace Tests
@@ -11,11 +10,9 @@ namespace Tests
         public void HomeShowsTheSignedInSmeElseGoesToIndex()
         {
             using (var site = new Site())
-            {
                 Assert.EndsWith("/", site.Get("/DashBoard/Home").Headers.Location.OriginalString);
-                site.Post("/Account/SMELoginChecking", "email", "ravi@stores.test", "password", "ravi123", "createdBy", "0");
+            using (var site = PostTests.SignIn())
                 Assert.Contains("Ravi Kumar, Ravi Stores", Site.Text(site.Get("/DashBoard/Home")));
-            }
         }
 
         [Fact]
@@ -47,11 +44,8 @@ namespace Tests
                 AccountTests.SignUpAndIn(site, out _);
                 Assert.Contains("Please contact obvaVik team", Site.Text(site.Get("/DashBoard/MyPackage")));
             }
-            using (var site = new Site())
-            {
-                site.Post("/Account/SMELoginChecking", "email", "ravi@stores.test", "password", "ravi123", "createdBy", "0");
+            using (var site = PostTests.SignIn())
                 Assert.Contains("Package amount: 5000", Site.Text(site.Get("/DashBoard/MyPackage")));
-            }
         }
 
         [Fact]
@@ -61,13 +55,10 @@ namespace Tests
             {
                 string id;
                 AccountTests.SignUpAndIn(site, out id);
-                var form = new MultipartFormDataContent();
-                string[] fields = { "name", "Asha Rani", "email", "asha@rani.test", "shopname", "Rani Stores", "location", "Koti", "address", "Bank Street",
-                    "mobile", "9876500004", "altmobile", "9876500005", "pin", "500034", "zone", "Hyderabad", "prvimage", "" };
-                for (int i = 0; i < fields.Length; i += 2) form.Add(new StringContent(fields[i + 1]), fields[i]);
                 string picture = "profile" + id + ".png";
-                form.Add(new ByteArrayContent(new byte[] { 137, 80, 78, 71 }), "File", picture);
-                string page = Site.Text(site.Send(new HttpRequestMessage(HttpMethod.Post, "/DashBoard/MyProfile") { Content = form }));
+                string page = Site.Text(site.PostFile("/DashBoard/MyProfile", "File", picture, "name", "Asha Rani", "email", "asha@rani.test",
+                    "shopname", "Rani Stores", "location", "Koti", "address", "Bank Street", "mobile", "9876500004", "altmobile", "9876500005",
+                    "pin", "500034", "zone", "Hyderabad", "prvimage", ""));
                 Assert.Contains("Your profile successfully updated", page);
                 Assert.Contains("value=\"Asha Rani\"", page);
                 Assert.Contains(picture, page);

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -10,7 +9,8 @@ namespace Tests
     // The seeded SME (package amount 5000) sends posts and answers shippers' requests.
     public class PostTests
     {
-        static Site SignIn()
+        // The seeded SME, whose package balance is 5000.
+        public static Site SignIn()
         {
             var site = new Site();
             site.Post("/Account/SMELoginChecking", "email", "ravi@stores.test", "password", "ravi123", "createdBy", "0");
@@ -19,18 +19,10 @@ namespace Tests
 
         static string Unique() { return "R" + Guid.NewGuid().ToString("N").Substring(0, 10); }
 
-        static void Send(Site site, string path, string image, params string[] fields)
-        {
-            var form = new MultipartFormDataContent();
-            for (int i = 0; i < fields.Length; i += 2) form.Add(new StringContent(fields[i + 1]), fields[i]);
-            if (image != null) form.Add(new ByteArrayContent(new byte[] { 255, 216, 255 }), "file", image);
-            site.Send(new HttpRequestMessage(HttpMethod.Post, path) { Content = form });
-        }
-
         // Sends a post from the SendPost form and gives the SendPost page that follows.
         static string AddPost(Site site, string name, string cost)
         {
-            Send(site, "/DashBoard/addSendPost", name + ".jpg", "checkflag", "1", "subshopname", "Ravi Stores Abids", "rname", name,
+            site.PostFile("/DashBoard/addSendPost", "file", name + ".jpg", "checkflag", "1", "subshopname", "Ravi Stores Abids", "rname", name,
                 "pnumber", "9211111111", "email", "r@mail.test", "dlocation", "Koti", "address", "Bank Street", "datefrom", "2026-12-20",
                 "dateto", "2026-12-22", "category", "Electronics", "packagecost", cost, "totalpackagecost", cost);
             return Site.Text(site.Get("/DashBoard/SendPost"));
@@ -94,11 +86,11 @@ namespace Tests
                 string[] fields = { "editid", id, "prvimage", name + ".jpg", "prvcategory", "Electronics", "shopname", "Ravi Stores Abids",
                     "rname", name + "b", "pnumber", "9211111111", "email", "r@mail.test", "dlocation", "Koti", "address", "Bank Street",
                     "datefrom", "2026-12-20", "dateto", "2026-12-23", "category", "select category", "packagecost", "500", "totalpackagecost", "500" };
-                Send(site, "/DashBoard/AllPosts", null, fields);
+                site.PostFile("/DashBoard/AllPosts", "file", null, fields);
                 string form = PostForm(site, name + "b");
                 Assert.Contains("value=\"2026-12-23\"", form);
                 Assert.Contains("value=\"" + name + ".jpg\"", form);
-                Send(site, "/DashBoard/AllPosts", name + ".png", fields);
+                site.PostFile("/DashBoard/AllPosts", "file", name + ".png", fields);
                 Assert.Contains("value=\"" + name + ".png\"", PostForm(site, name + "b"));
                 site.Post("/DashBoard/AllPosts", "deleteid", id);
                 Assert.DoesNotContain(name, Site.Text(site.Get("/DashBoard/AllPost")));

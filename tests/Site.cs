@@ -26,7 +26,14 @@ namespace Tests
             return client.PostAsync(path, new FormUrlEncodedContent(form)).Result;
         }
 
-        public HttpResponseMessage Send(HttpRequestMessage request) { return client.SendAsync(request).Result; }
+        // A multipart post of the fields, with a small file under fileField when fileName is given.
+        public HttpResponseMessage PostFile(string path, string fileField, string fileName, params string[] fields)
+        {
+            var form = new MultipartFormDataContent();
+            for (int i = 0; i < fields.Length; i += 2) form.Add(new StringContent(fields[i + 1]), fields[i]);
+            if (fileName != null) form.Add(new ByteArrayContent(new byte[] { 255, 216, 255 }), fileField, fileName);
+            return client.PostAsync(path, form).Result;
+        }
 
         public static string Text(HttpResponseMessage response) { return response.Content.ReadAsStringAsync().Result; }
 

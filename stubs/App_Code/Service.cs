@@ -401,7 +401,7 @@ namespace Stubs
         }
 
         // A post with its state: the passcode of its accepted request and that shipper, if any.
-        static smepoststatus Status(smesendpost post)
+        static smepoststatus Status(smesendpost post, smepasscodedetails code)
         {
             var status = new smepoststatus
             {
@@ -410,7 +410,6 @@ namespace Stubs
                 subdel_location = post.subdel_location, subaddress = post.subaddress, from_date = post.from_date, to_date = post.to_date,
                 category = post.category, package_cost = post.package_cost, parcel_image = post.parcel_image, created_date = post.created_date
             };
-            smepasscodedetails code = Db.Passcodes.FirstOrDefault(c => c.post_id == post.post_id);
             UserProfile shipper = code == null ? null : Db.Requests.FirstOrDefault(r => r.post_id == post.post_id && r.Cust_Id == code.shipper_custid);
             if (code != null)
             {
@@ -427,7 +426,10 @@ namespace Stubs
 
         static smepoststatus[] Posts(Func<smepasscodedetails, bool> state)
         {
-            return Db.Posts.Where(p => state(Db.Passcodes.FirstOrDefault(c => c.post_id == p.post_id))).Select(Status).ToArray();
+            return (from p in Db.Posts
+                    let code = Db.Passcodes.FirstOrDefault(c => c.post_id == p.post_id)
+                    where state(code)
+                    select Status(p, code)).ToArray();
         }
 
         [WebMethod]
