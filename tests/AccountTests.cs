@@ -50,9 +50,9 @@ namespace Tests
             using (var site = new Site())
             {
                 string number = "98" + new Random().Next(10000000, 99999999);
-                Assert.Equal("SMS sent to registered Mobile No. ", Site.Text(site.Get("/Account/SendSMS?mobile=" + number + "&message=Parcel%20ready")));
+                Assert.Equal("SMS sent to registered Mobile No. ", Site.Text(site.Get("/Account/SendSMS?mobile=" + number + "&message=Parcel%20ready%20%26%20paid")));
                 string log = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../stubs/sms.log"));
-                Assert.Contains("mobile=" + number + " numbers=- text=Parcel%20ready", log);
+                Assert.Contains("mobile=" + number + " numbers=- text=Parcel%20ready%20%26%20paid message=-", log);
             }
         }
 
@@ -80,6 +80,8 @@ namespace Tests
                 Assert.Contains("\"name\":\"Latha\"", json);
                 Assert.Contains("\"zone\":\"Secunderabad\"", json);
             }
+            using (var visitor = new Site())
+                Assert.Equal(HttpStatusCode.OK, visitor.Post("/Home/notverifieddetails").StatusCode);
         }
 
         [Fact]
@@ -119,6 +121,7 @@ namespace Tests
                 var response = site.Get("/Account/LogOut");
                 Assert.Equal(HttpStatusCode.Found, response.StatusCode);
                 Assert.EndsWith("/Home/LoginPage", response.Headers.Location.OriginalString);
+                Assert.Equal(HttpStatusCode.Found, site.Get("/Home/UploadView").StatusCode);
             }
         }
     }

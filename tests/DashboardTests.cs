@@ -53,15 +53,16 @@ namespace Tests
         {
             using (var site = new Site())
             {
-                string id;
-                AccountTests.SignUpAndIn(site, out id);
-                string picture = "profile" + id + ".png";
-                string page = Site.Text(site.PostFile("/DashBoard/MyProfile", "File", picture, "name", "Asha Rani", "email", "asha@rani.test",
-                    "shopname", "Rani Stores", "location", "Koti", "address", "Bank Street", "mobile", "9876500004", "altmobile", "9876500005",
-                    "pin", "500034", "zone", "Hyderabad", "prvimage", ""));
+                AccountTests.SignUpAndIn(site, out _);
+                string[] fields = { "name", "Asha Rani", "email", "asha@rani.test", "shopname", "Rani Stores", "location", "Koti", "address", "Bank Street",
+                    "mobile", "9876500004", "altmobile", "9876500005", "pin", "500034", "zone", "Hyderabad", "prvimage", "" };
+                string page = Site.Text(site.PostFile("/DashBoard/MyProfile", "File", "profile.png", fields));
                 Assert.Contains("Your profile successfully updated", page);
                 Assert.Contains("value=\"Asha Rani\"", page);
-                Assert.Contains(picture, page);
+                string picture = System.Text.RegularExpressions.Regex.Match(page, "name=\"prvimage\" value=\"([^\"]*)\"").Groups[1].Value;
+                Assert.EndsWith(".png", picture);
+                string again = Site.Text(site.PostFile("/DashBoard/MyProfile", "File", "profile.png", fields));
+                Assert.DoesNotContain(picture, again);
                 Assert.True(File.Exists(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../src/Images", picture)));
             }
         }
@@ -111,7 +112,7 @@ namespace Tests
                 Assert.Contains("Terms and conditions", Site.Text(site.Get("/DashBoard/Terms")));
                 Assert.Contains("/DashBoard/Error404", site.Get("/Nowhere/Page").Headers.Location.OriginalString);
                 Assert.Contains("Page not found", Site.Text(site.Get("/DashBoard/Error404")));
-                Assert.Contains("/DashBoard/Error500", site.Get("/DashBoard/shipperrequist?id=1").Headers.Location.OriginalString);
+                Assert.Contains("/DashBoard/Error500", site.Post("/Home/GetPincodeByBD").Headers.Location.OriginalString);
                 Assert.Contains("Something went wrong", Site.Text(site.Get("/DashBoard/Error500")));
             }
         }

@@ -19,10 +19,10 @@ namespace Tests
 
         static string Unique() { return "R" + Guid.NewGuid().ToString("N").Substring(0, 10); }
 
-        // Sends a post from the SendPost form and gives the SendPost page that follows.
-        static string AddPost(Site site, string name, string cost)
+        // Sends a post from the SendPost form (with its parcel image, if any) and gives the SendPost page that follows.
+        static string AddPost(Site site, string name, string cost, string image = "parcel.jpg")
         {
-            site.PostFile("/DashBoard/addSendPost", "file", name + ".jpg", "checkflag", "1", "subshopname", "Ravi Stores Abids", "rname", name,
+            site.PostFile("/DashBoard/addSendPost", "file", image, "checkflag", "1", "subshopname", "Ravi Stores Abids", "rname", name,
                 "pnumber", "9211111111", "email", "r@mail.test", "dlocation", "Koti", "address", "Bank Street", "datefrom", "2026-12-20",
                 "dateto", "2026-12-22", "category", "Electronics", "packagecost", cost, "totalpackagecost", cost);
             return Site.Text(site.Get("/DashBoard/SendPost"));
@@ -35,17 +35,27 @@ namespace Tests
                 .FirstOrDefault(f => f.Contains("value=\"" + name + "\"")) ?? "";
         }
 
+        // The name under which the post's parcel image was stored.
+        static string Image(string form) { return Regex.Match(form, "name=\"prvimage\" value=\"([^\"]*)\"").Groups[1].Value; }
+
+        static bool Stored(string image) { return File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../src/Images", image)); }
+
         [Fact]
         public void PostIsStoredAtEightyPercentWithItsImageAndRefusedPastTheBalance()
         {
             using (var site = SignIn())
             {
-                string name = Unique();
+                string name = Unique(), other = Unique(), bare = Unique();
                 Assert.Contains("Record Successfully Save", AddPost(site, name, "1000"));
                 string form = PostForm(site, name);
                 Assert.Contains("name=\"packagecost\" value=\"800\"", form);
-                Assert.Contains("value=\"" + name + ".jpg\"", form);
-                Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../src/Images", name + ".jpg")));
+                Assert.EndsWith(".jpg", Image(form));
+                Assert.True(Stored(Image(form)));
+                AddPost(site, other, "100");
+                Assert.NotEqual(Image(form), Image(PostForm(site, other)));
+                Assert.True(Stored(Image(form)) && Stored(Image(PostForm(site, other))));
+                Assert.Contains("Record Successfully Save", AddPost(site, bare, "100", null));
+                Assert.Equal("", Image(PostForm(site, bare)));
                 string refused = Unique();
                 Assert.Contains("insufficient amount", AddPost(site, refused, "6000"));
                 Assert.Equal("", PostForm(site, refused));
@@ -83,15 +93,20 @@ namespace Tests
                 string name = Unique();
                 AddPost(site, name, "500");
                 string id = Regex.Match(PostForm(site, name), "name=\"editid\" value=\"(\\d+)\"").Groups[1].Value;
-                string[] fields = { "editid", id, "prvimage", name + ".jpg", "prvcategory", "Electronics", "shopname", "Ravi Stores Abids",
+                string image = Image(PostForm(site, name));
+                string[] fields = { "editid", id, "prvimage", image, "prvcategory", "Electronics", "shopname", "Ravi Stores Abids",
                     "rname", name + "b", "pnumber", "9211111111", "email", "r@mail.test", "dlocation", "Koti", "address", "Bank Street",
                     "datefrom", "2026-12-20", "dateto", "2026-12-23", "category", "select category", "packagecost", "500", "totalpackagecost", "500" };
                 site.PostFile("/DashBoard/AllPosts", "file", null, fields);
                 string form = PostForm(site, name + "b");
                 Assert.Contains("value=\"2026-12-23\"", form);
-                Assert.Contains("value=\"" + name + ".jpg\"", form);
-                site.PostFile("/DashBoard/AllPosts", "file", name + ".png", fields);
-                Assert.Contains("value=\"" + name + ".png\"", PostForm(site, name + "b"));
+                Assert.Equal(image, Image(form));
+                site.PostFile("/DashBoard/AllPosts", "file", "list.txt", fields);
+                Assert.Equal(image, Image(PostForm(site, name + "b")));
+                site.PostFile("/DashBoard/AllPosts", "file", "parcel.png", fields);
+                string newImage = Image(PostForm(site, name + "b"));
+                Assert.EndsWith(".png", newImage);
+                Assert.True(Stored(newImage) && Stored(image));
                 site.Post("/DashBoard/AllPosts", "deleteid", id);
                 Assert.DoesNotContain(name, Site.Text(site.Get("/DashBoard/AllPost")));
             }
@@ -118,6 +133,8 @@ namespace Tests
                 string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../stubs/sms.log");
                 int lines = File.ReadAllLines(log).Length;
                 const string accept = "/DashBoard/RequestAccept/501?cost=400&post_id=1&mobileno=9300000501";
+                using (var visitor = new Site())
+                    Assert.EndsWith("/", visitor.Get(accept).Headers.Location.OriginalString);
                 Assert.Equal("Your Request Accepted", Site.Text(site.Get(accept)));
                 string sent = string.Join("\n", File.ReadAllLines(log).Skip(lines));
                 Assert.Contains("numbers=9300000501 text=- message=Shipment%20No=1%20Assigned", sent);
@@ -135,6 +152,8 @@ namespace Tests
                 Assert.Contains("shipper 502 Prakash", Site.Text(site.Get("/DashBoard/Detailsforshipper?id=2")));
                 Assert.Contains("shipper Prakash", Site.Text(site.Get("/DashBoard/shipperrequist?id=2")));
             }
+            using (var visitor = new Site())
+                Assert.EndsWith("/", visitor.Get("/DashBoard/shipperrequist?id=2").Headers.Location.OriginalString);
         }
 
         [Fact]

@@ -177,9 +177,11 @@ namespace SMEPanel.Controllers
 
         try
         {
-            var request = (HttpWebRequest)WebRequest.Create("http://api.bulksmshyderabad.co.in/API/Pushsms.aspx?loginID=&password=&mobile=" + mobile + "&text=" + message + "&senderid=&route_id=&Unicode=2");
-            var response = (HttpWebResponse)request.GetResponse();
-            var responseString = new StreamReader(response.GetResponseStream()).ReadToEnd();
+            var request = (HttpWebRequest)WebRequest.Create("http://api.bulksmshyderabad.co.in/API/Pushsms.aspx?loginID=&password=&mobile=" + Uri.EscapeDataString(mobile) + "&text=" + Uri.EscapeDataString(message) + "&senderid=&route_id=&Unicode=2");
+            using (var response = (HttpWebResponse)request.GetResponse())
+            {
+                var responseString = new StreamReader(response.GetResponseStream()).ReadToEnd();
+            }
                 return "SMS sent to registered Mobile No. ";
             }
         catch (Exception)
@@ -190,7 +192,7 @@ namespace SMEPanel.Controllers
 
         public ActionResult LogOut()
         {
-            Session["userid"] = null;
+            Session.Abandon();
 
             return RedirectToAction("LoginPage", "Home");
 

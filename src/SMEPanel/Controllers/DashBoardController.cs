@@ -24,9 +24,15 @@ namespace SMEPanel.Controllers
         // GET: /DashBoard/
 
         Service proxy = new Service();
+        // The picture types that uploads may store in the images folder.
+        static readonly string[] ImageTypes = { ".jpg", ".jpeg", ".png", ".gif", ".bmp" };
 
         public ActionResult shipperrequist(string id)
         {
+            if (Session["User_id"] == null || Session["User_id"].ToString() == "")
+            {
+                return RedirectToAction("Index", "Home");
+            }
             AddSmes obj = new AddSmes();
             obj.username1 = Session["username"].ToString();
             obj.password = Session["password"].ToString();
@@ -84,7 +90,7 @@ namespace SMEPanel.Controllers
             obj.subsme_address = address; obj.subsme_mobile = Convert.ToInt64(mobile);
             obj.subsme_altmobile = Convert.ToInt64(altmobile); obj.subsme_pin = Convert.ToInt32(pin);
             obj.subsme_zone = zone; obj.subsme_createddate = Convert.ToDateTime(DateTime.Now);
-            string msg = objserv.wsinsertsubsmedetails(obj);
+            string msg = Request.HttpMethod == "POST" ? objserv.wsinsertsubsmedetails(obj) : string.Empty;
             if (msg == "success")
             {
                 ViewBag.msg = "Record Successfully Save";
@@ -298,16 +304,19 @@ namespace SMEPanel.Controllers
                 amt = "0";
             }
            
-            if (Convert.ToInt32(packageCostInFloat) < Convert.ToInt32(amt))
+            if (Convert.ToInt32(packageCostInFloat) <= Convert.ToInt32(amt))
             {
                 float calc = packageCostInFloat * 20f / 100f;
                 float finalCost = packageCostInFloat - calc;
                 obj.package_cost = Convert.ToInt32(finalCost);
                 obj.totalcost = totalpackagecost;
-                // Get the complete folder path and store the file inside it.  
-                string fname = Path.Combine(Server.MapPath("~/Images"), Path.GetFileName(file.FileName));
-                file.SaveAs(fname);
-                obj.parcel_image = file.FileName;
+                if (file != null && ImageTypes.Contains(Path.GetExtension(file.FileName).ToLowerInvariant()))
+                {
+                    // Get the complete folder path and store the picture inside it under a new name.
+                    obj.parcel_image = Guid.NewGuid().ToString("N") + Path.GetExtension(file.FileName).ToLowerInvariant();
+                    string fname = Path.Combine(Server.MapPath("~/Images"), obj.parcel_image);
+                    file.SaveAs(fname);
+                }
                 obj.created_date = System.DateTime.Now;
                 obj.status = 0;
                 obj.deleted_flag = Convert.ToBoolean(0);
@@ -464,16 +473,16 @@ HttpPostedFileBase file,string hstatus)
                 obj.package_cost = Convert.ToInt32(finalCost);
                 obj.totalcost = totalpackagecost;
                 
-                if (file == null)
+                if (file == null || !ImageTypes.Contains(Path.GetExtension(file.FileName).ToLowerInvariant()))
                 {
                     obj.parcel_image = prvimage;
                 }
                 else if (file != null)
                 {
-                    // Get the complete folder path and store the file inside it.  
-                    string fname = Path.Combine(Server.MapPath("~/Images"), Path.GetFileName(file.FileName));
+                    // Get the complete folder path and store the picture inside it under a new name.
+                    obj.parcel_image = Guid.NewGuid().ToString("N") + Path.GetExtension(file.FileName).ToLowerInvariant();
+                    string fname = Path.Combine(Server.MapPath("~/Images"), obj.parcel_image);
                     file.SaveAs(fname);
-                    obj.parcel_image = file.FileName;
                 }
                 obj.update_date = System.DateTime.Now;
                 obj.status = 0;
@@ -550,15 +559,15 @@ HttpPostedFileBase file,string hstatus)
             obj.address = address; obj.mobileno = Convert.ToInt64(mobile);
             obj.altmobileno = Convert.ToInt64(altmobile); obj.pincode = Convert.ToInt32(pin);
             obj.Zone = zone;
-            if (File != null)
+            if (File != null && ImageTypes.Contains(Path.GetExtension(File.FileName).ToLowerInvariant()))
             {                
-                // Get the complete folder path and store the file inside it.  
-                string fname = Path.Combine(Server.MapPath("~/Images"), Path.GetFileName(File.FileName));
+                // Get the complete folder path and store the picture inside it under a new name.
+                obj.profilepic = Guid.NewGuid().ToString("N") + Path.GetExtension(File.FileName).ToLowerInvariant();
+                string fname = Path.Combine(Server.MapPath("~/Images"), obj.profilepic);
                 File.SaveAs(fname);
-                obj.profilepic = File.FileName;
             }
             else { obj.profilepic = prvimage; }
-            if (proxy.wsupdatetblsmebasicdetails(obj) == "success")
+            if (Request.HttpMethod == "POST" && proxy.wsupdatetblsmebasicdetails(obj) == "success")
             {
                 ViewBag.msg = "Your profile successfully updated";
             }
@@ -593,7 +602,7 @@ HttpPostedFileBase file,string hstatus)
             {
                 ViewBag.pass = lts.password;
             }
-            if (proxy.wsupdatepasstblsmelogin(user_id, pass) == "success")
+            if (!string.IsNullOrEmpty(pass) && proxy.wsupdatepasstblsmelogin(user_id, pass) == "success")
             {
                 ViewBag.msg = "Your Password Is Updated";
                 Session["password"] = pass;
@@ -635,6 +644,8 @@ HttpPostedFileBase file,string hstatus)
             int user_id = Convert.ToInt32(Session["User_id"]);
             proxy.wsinserttblsmecategory(user_id, category);
             AddSmes addsmes = new AddSmes();
+            addsmes.username1 = Session["username"].ToString();
+            addsmes.password = Session["password"].ToString();
 
             if (flag == "1")
             {
@@ -677,6 +688,10 @@ HttpPostedFileBase file,string hstatus)
             List<smepasscodedetails> listsmepass = new List<smepasscodedetails>();
             string mobile = string.Empty;
             string Checkflag = string.Empty;
+            if (Session["User_id"] == null || Session["User_id"].ToString() == "")
+            {
+                return RedirectToAction("Index", "Home");
+            }
             try
             {
 
@@ -718,27 +733,31 @@ HttpPostedFileBase file,string hstatus)
                     }
 
                     string message = "Shipment No=" + post_id + " Assigned you, please check notification section on obvaVik.com. Thank you.";
-                    HttpWebResponse response = (HttpWebResponse)WebRequest.Create("http://sms99.co.in/pushsms.php?username=YOUR_SMS_USERNAME&password=YOUR_SMS_PASSWORD&sender=YOUR_SENDER_ID&message="
-                        + message + "&numbers=" + mobileno).GetResponse();
-                    Stream stream = response.GetResponseStream();
-                    StreamReader SR = new StreamReader(stream);
-                    string sms = SR.ReadToEnd();
-                    response.Close();
-                    stream.Close();
-                    SR.Close();
+                    using (HttpWebResponse response = (HttpWebResponse)WebRequest.Create("http://sms99.co.in/pushsms.php?username=YOUR_SMS_USERNAME&password=YOUR_SMS_PASSWORD&sender=YOUR_SENDER_ID&message="
+                        + message + "&numbers=" + Uri.EscapeDataString(mobileno)).GetResponse())
+                    using (Stream stream = response.GetResponseStream())
+                    using (StreamReader SR = new StreamReader(stream))
+                    {
+                        string sms = SR.ReadToEnd();
+                        response.Close();
+                        stream.Close();
+                        SR.Close();
+                    }
 
 
 
                     string message2 = "Hello,Your obvaVik Pickup Passcode is:";
 
-                    HttpWebResponse response1 = (HttpWebResponse)WebRequest.Create("http://sms99.co.in/pushsms.php?username=YOUR_SMS_USERNAME&password=YOUR_SMS_PASSWORD&sender=YOUR_SENDER_ID&message="
-                        + message2 + numbers + "&numbers=" + mobile).GetResponse();
-                    Stream stream1 = response1.GetResponseStream();
-                    StreamReader SR1 = new StreamReader(stream1);
-                    string sms1 = SR1.ReadToEnd();
-                    response1.Close();
-                    stream1.Close();
-                    SR1.Close();
+                    using (HttpWebResponse response1 = (HttpWebResponse)WebRequest.Create("http://sms99.co.in/pushsms.php?username=YOUR_SMS_USERNAME&password=YOUR_SMS_PASSWORD&sender=YOUR_SENDER_ID&message="
+                        + message2 + numbers + "&numbers=" + mobile).GetResponse())
+                    using (Stream stream1 = response1.GetResponseStream())
+                    using (StreamReader SR1 = new StreamReader(stream1))
+                    {
+                        string sms1 = SR1.ReadToEnd();
+                        response1.Close();
+                        stream1.Close();
+                        SR1.Close();
+                    }
 
                     if (proxy.wsinertintosmepasscodes(Convert.ToInt32(id), Convert.ToInt32(post_id), Convert.ToInt32(cost), numbers, "404", Convert.ToBoolean(0), Convert.ToBoolean(0)) == "success")
                     {
@@ -750,6 +769,7 @@ HttpPostedFileBase file,string hstatus)
             catch (Exception ex)
             {
                 string exe = ex.Message;
+                Checkflag = "Request Not Accepted, Please Try Again";
             }
             
             return Content(Checkflag);

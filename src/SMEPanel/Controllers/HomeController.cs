@@ -98,9 +98,9 @@ namespace SMEPanel.Controllers
           public ActionResult notverifieddetails()
         {
             ClassAuthentication AddSMEs = new ClassAuthentication();
-            string BDZone1=Session["BDZone1"].ToString();
-            string BDZone2=Session["BDZone2"].ToString();
-            string BDZone3=Session["BDZone3"].ToString();
+            string BDZone1=Convert.ToString(Session["BDZone1"]);
+            string BDZone2=Convert.ToString(Session["BDZone2"]);
+            string BDZone3=Convert.ToString(Session["BDZone3"]);
             ClassAuthentication[] notverified = obj_ws.wsnotverifiedusers(BDZone1,BDZone2,BDZone3);
             if (notverified != null && notverified.Length > 0)
             {
