@@ -24,7 +24,7 @@ public partial class home : System.Web.UI.Page
     }
     protected void lnklogout_Click(object sender, EventArgs e)
     {
-        if (Session["value"] != "Admin")
+        if ((string)Session["value"] != "Admin")
         {
             ws.AdminUpdatesubuserunamepassAsync((Convert.ToInt32(Session["uid"])), (Convert.ToInt32(Session["usertype"])), false);
 

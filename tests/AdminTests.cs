@@ -98,6 +98,12 @@ namespace Tests
                 string page2 = Site.Text(PostBack(site, "/History.aspx?id=all", "__EVENTTARGET", "GridView1", "__EVENTARGUMENT", "Page$2"));
                 Assert.Contains("jaya@mail.test", page2);
                 Assert.DoesNotContain("lakshmi@mail.test", page2);
+                page2 = Site.Text(PostBack(site, "/follow.aspx?type=admin", "__EVENTTARGET", "grdSMEsearch", "__EVENTARGUMENT", "Page$2"));
+                Assert.Contains("gopal@lead.test", page2);
+                Assert.DoesNotContain("padma@lead.test", page2);
+                page2 = Site.Text(PostBack(site, "/nonintresteduser.aspx?type=admin", "__EVENTTARGET", "grdsendpost", "__EVENTARGUMENT", "Page$2"));
+                Assert.Contains("usha@lead.test", page2);
+                Assert.DoesNotContain("bhaskar@lead.test", page2);
             }
         }
 
