@@ -1,4 +1,3 @@
-using System.IO;
 using System.Net;
 using Xunit;
 
@@ -59,11 +58,11 @@ namespace Tests
                 string page = Site.Text(site.PostFile("/DashBoard/MyProfile", "File", "profile.png", fields));
                 Assert.Contains("Your profile successfully updated", page);
                 Assert.Contains("value=\"Asha Rani\"", page);
-                string picture = System.Text.RegularExpressions.Regex.Match(page, "name=\"prvimage\" value=\"([^\"]*)\"").Groups[1].Value;
+                string picture = PostTests.Image(page);
                 Assert.EndsWith(".png", picture);
                 string again = Site.Text(site.PostFile("/DashBoard/MyProfile", "File", "profile.png", fields));
                 Assert.DoesNotContain(picture, again);
-                Assert.True(File.Exists(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../src/Images", picture)));
+                Assert.True(PostTests.Stored(picture));
             }
         }
 

@@ -36,9 +36,9 @@ namespace Tests
         }
 
         // The name under which the post's parcel image was stored.
-        static string Image(string form) { return Regex.Match(form, "name=\"prvimage\" value=\"([^\"]*)\"").Groups[1].Value; }
+        public static string Image(string form) { return Regex.Match(form, "name=\"prvimage\" value=\"([^\"]*)\"").Groups[1].Value; }
 
-        static bool Stored(string image) { return File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../src/Images", image)); }
+        public static bool Stored(string image) { return File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../src/Images", image)); }
 
         [Fact]
         public void PostIsStoredAtEightyPercentWithItsImageAndRefusedPastTheBalance()

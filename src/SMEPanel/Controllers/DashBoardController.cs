@@ -27,6 +27,20 @@ namespace SMEPanel.Controllers
         // The picture types that uploads may store in the images folder.
         static readonly string[] ImageTypes = { ".jpg", ".jpeg", ".png", ".gif", ".bmp" };
 
+        // Stores an uploaded picture in the images folder under a new name and gives that name; null when there is no picture.
+        string SaveImage(HttpPostedFileBase file)
+        {
+            string type = file == null ? null : Path.GetExtension(file.FileName).ToLowerInvariant();
+            if (!ImageTypes.Contains(type))
+            {
+                return null;
+            }
+            // Get the complete folder path and store the file inside it.
+            string name = Guid.NewGuid().ToString("N") + type;
+            file.SaveAs(Path.Combine(Server.MapPath("~/Images"), name));
+            return name;
+        }
+
         public ActionResult shipperrequist(string id)
         {
             if (Session["User_id"] == null || Session["User_id"].ToString() == "")
@@ -310,13 +324,7 @@ namespace SMEPanel.Controllers
                 float finalCost = packageCostInFloat - calc;
                 obj.package_cost = Convert.ToInt32(finalCost);
                 obj.totalcost = totalpackagecost;
-                if (file != null && ImageTypes.Contains(Path.GetExtension(file.FileName).ToLowerInvariant()))
-                {
-                    // Get the complete folder path and store the picture inside it under a new name.
-                    obj.parcel_image = Guid.NewGuid().ToString("N") + Path.GetExtension(file.FileName).ToLowerInvariant();
-                    string fname = Path.Combine(Server.MapPath("~/Images"), obj.parcel_image);
-                    file.SaveAs(fname);
-                }
+                obj.parcel_image = SaveImage(file);
                 obj.created_date = System.DateTime.Now;
                 obj.status = 0;
                 obj.deleted_flag = Convert.ToBoolean(0);
@@ -473,16 +481,13 @@ HttpPostedFileBase file,string hstatus)
                 obj.package_cost = Convert.ToInt32(finalCost);
                 obj.totalcost = totalpackagecost;
                 
-                if (file == null || !ImageTypes.Contains(Path.GetExtension(file.FileName).ToLowerInvariant()))
+                if (file == null)
                 {
                     obj.parcel_image = prvimage;
                 }
                 else if (file != null)
                 {
-                    // Get the complete folder path and store the picture inside it under a new name.
-                    obj.parcel_image = Guid.NewGuid().ToString("N") + Path.GetExtension(file.FileName).ToLowerInvariant();
-                    string fname = Path.Combine(Server.MapPath("~/Images"), obj.parcel_image);
-                    file.SaveAs(fname);
+                    obj.parcel_image = SaveImage(file) ?? prvimage;
                 }
                 obj.update_date = System.DateTime.Now;
                 obj.status = 0;
@@ -559,12 +564,9 @@ HttpPostedFileBase file,string hstatus)
             obj.address = address; obj.mobileno = Convert.ToInt64(mobile);
             obj.altmobileno = Convert.ToInt64(altmobile); obj.pincode = Convert.ToInt32(pin);
             obj.Zone = zone;
-            if (File != null && ImageTypes.Contains(Path.GetExtension(File.FileName).ToLowerInvariant()))
+            if (File != null)
             {                
-                // Get the complete folder path and store the picture inside it under a new name.
-                obj.profilepic = Guid.NewGuid().ToString("N") + Path.GetExtension(File.FileName).ToLowerInvariant();
-                string fname = Path.Combine(Server.MapPath("~/Images"), obj.profilepic);
-                File.SaveAs(fname);
+                obj.profilepic = SaveImage(File) ?? prvimage;
             }
             else { obj.profilepic = prvimage; }
             if (Request.HttpMethod == "POST" && proxy.wsupdatetblsmebasicdetails(obj) == "success")
