@@ -77,7 +77,7 @@ public partial class History : System.Web.UI.Page
     {
         if ((string)Session["value"] != "Admin")
         {
-            ws.AdminUpdatesubuserunamepassAsync((Convert.ToInt32(Session["uid"])), (Convert.ToInt32(Session["usertype"])), false);
+            ws.AdminUpdatesubuserunamepassAsync(Convert.ToInt32(Session["uid"]), Convert.ToInt32(Session["usertype"]), false);
 
             Session.Clear();
             Response.Redirect("login.aspx");

@@ -22,7 +22,7 @@ public partial class nonintresteduser : System.Web.UI.Page
 
                 if (Request.QueryString["type"] == "admin")
                 {
-                    soltevo.smesendpost[] dt3 = ws.wsgetnonintresteduserforSubAdmin(Convert.ToInt32(0).ToString());
+                    soltevo.smesendpost[] dt3 = ws.wsgetnonintresteduserforSubAdmin("0");
                     if (dt3.Length != 0)
                     {
                         grdsendpost.DataSource = dt3;
@@ -71,7 +71,7 @@ public partial class nonintresteduser : System.Web.UI.Page
     {
         if ((string)Session["value"] != "Admin")
         {
-            ws.AdminUpdatesubuserunamepassAsync((Convert.ToInt32(Session["uid"])), (Convert.ToInt32(Session["usertype"])), false);
+            ws.AdminUpdatesubuserunamepassAsync(Convert.ToInt32(Session["uid"]), Convert.ToInt32(Session["usertype"]), false);
 
             Session.Clear();
             Response.Redirect("login.aspx");

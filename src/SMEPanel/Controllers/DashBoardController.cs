@@ -94,16 +94,16 @@ namespace SMEPanel.Controllers
             List<smesendpost> list = new List<smesendpost>();
             int user_id = Convert.ToInt32(Session["User_id"]);
             List<AddSmes> userlist = new List<AddSmes>();
-            foreach (AddSmes u in objserv.wsgetsmeidforregisterbyuserid(Convert.ToInt64(user_id)).ToList())
+            foreach (AddSmes u in objserv.wsgetsmeidforregisterbyuserid(user_id).ToList())
             {
                 obj.sme_id = Convert.ToInt32(u.userid);
             }
-            obj.user_id = Convert.ToInt32(user_id);
+            obj.user_id = user_id;
             obj.subsme_name = name; obj.subsme_email = email;
             obj.subsme_shopname = shopname; obj.subsme_location = location;
             obj.subsme_address = address; obj.subsme_mobile = Convert.ToInt64(mobile);
             obj.subsme_altmobile = Convert.ToInt64(altmobile); obj.subsme_pin = Convert.ToInt32(pin);
-            obj.subsme_zone = zone; obj.subsme_createddate = Convert.ToDateTime(DateTime.Now);
+            obj.subsme_zone = zone; obj.subsme_createddate = DateTime.Now;
             string msg = Request.HttpMethod == "POST" ? objserv.wsinsertsubsmedetails(obj) : string.Empty;
             if (msg == "success")
             {
@@ -222,9 +222,9 @@ namespace SMEPanel.Controllers
             int user_id = Convert.ToInt32(Session["User_id"]);
             foreach (subsme l in proxy.wsgetsmeidsubsmedetails(subshopname).ToList())
             {
-                obj.subsme_id = Convert.ToInt32(l.subsme_id);
+                obj.subsme_id = l.subsme_id;
             }
-            obj.user_id = Convert.ToInt32(user_id);
+            obj.user_id = user_id;
             obj.subshop_name = subshopname;
             obj.subreciever_name = rname;
             obj.submobileno = Convert.ToInt64(pnumber);
@@ -237,7 +237,7 @@ namespace SMEPanel.Controllers
             obj.package_cost = Convert.ToInt32(packagecost);
             obj.created_date = System.DateTime.Now;
             obj.status = 0;
-            obj.deleted_flag = Convert.ToBoolean(0);
+            obj.deleted_flag = false;
             list = proxy.wsgetallsubsmedetails(user_id).ToList();
 
             AddSmes Addsmes = new AddSmes();
@@ -286,9 +286,9 @@ namespace SMEPanel.Controllers
 
             foreach (subsme l in proxy.wsgetsmeidsubsmedetails(subshopname).ToList())
             {
-                obj.subsme_id = Convert.ToInt32(l.subsme_id);
+                obj.subsme_id = l.subsme_id;
             }
-            obj.user_id = Convert.ToInt32(user_id);
+            obj.user_id = user_id;
             obj.subshop_name = subshopname;
             obj.subreciever_name = rname;
             obj.submobileno = Convert.ToInt64(pnumber);
@@ -327,7 +327,7 @@ namespace SMEPanel.Controllers
                 obj.parcel_image = SaveImage(file);
                 obj.created_date = System.DateTime.Now;
                 obj.status = 0;
-                obj.deleted_flag = Convert.ToBoolean(0);
+                obj.deleted_flag = false;
 
                 AddSmes Addsmes = new AddSmes();
                 Addsmes.username1 = Session["username"].ToString();
@@ -491,7 +491,7 @@ HttpPostedFileBase file,string hstatus)
                 }
                 obj.update_date = System.DateTime.Now;
                 obj.status = 0;
-                obj.deleted_flag = Convert.ToBoolean(0);
+                obj.deleted_flag = false;
                 if (proxy.wsupdatesmesendpost(obj) == "success")
                 {
                     Session["msg"] = "Your post is updated";
@@ -556,7 +556,7 @@ HttpPostedFileBase file,string hstatus)
             addsmes.password = Session["password"].ToString();
             AddSmes obj = new AddSmes();
             List<AddSmes> lt = new List<AddSmes>();
-            foreach (AddSmes u in proxy.wsgetsmeidforregisterbyuserid(Convert.ToInt64(user_id)).ToList())
+            foreach (AddSmes u in proxy.wsgetsmeidforregisterbyuserid(user_id).ToList())
             {
                 obj.smeid = Convert.ToInt32(u.userid);
             }
@@ -761,7 +761,7 @@ HttpPostedFileBase file,string hstatus)
                         SR1.Close();
                     }
 
-                    if (proxy.wsinertintosmepasscodes(Convert.ToInt32(id), Convert.ToInt32(post_id), Convert.ToInt32(cost), numbers, "404", Convert.ToBoolean(0), Convert.ToBoolean(0)) == "success")
+                    if (proxy.wsinertintosmepasscodes(Convert.ToInt32(id), Convert.ToInt32(post_id), Convert.ToInt32(cost), numbers, "404", false, false) == "success")
                     {
                         Checkflag = "Your Request Accepted";
                     }
