@@ -89,12 +89,9 @@ namespace SMEPanel.Controllers
             {
                 return RedirectToAction("Index", "Home");
             }
-            Service objserv = new Service();
             subsme obj = new subsme();
-            List<smesendpost> list = new List<smesendpost>();
             int user_id = Convert.ToInt32(Session["User_id"]);
-            List<AddSmes> userlist = new List<AddSmes>();
-            foreach (AddSmes u in objserv.wsgetsmeidforregisterbyuserid(user_id).ToList())
+            foreach (AddSmes u in proxy.wsgetsmeidforregisterbyuserid(user_id).ToList())
             {
                 obj.sme_id = Convert.ToInt32(u.userid);
             }
@@ -104,7 +101,7 @@ namespace SMEPanel.Controllers
             obj.subsme_address = address; obj.subsme_mobile = Convert.ToInt64(mobile);
             obj.subsme_altmobile = Convert.ToInt64(altmobile); obj.subsme_pin = Convert.ToInt32(pin);
             obj.subsme_zone = zone; obj.subsme_createddate = DateTime.Now;
-            string msg = Request.HttpMethod == "POST" ? objserv.wsinsertsubsmedetails(obj) : string.Empty;
+            string msg = Request.HttpMethod == "POST" ? proxy.wsinsertsubsmedetails(obj) : string.Empty;
             if (msg == "success")
             {
                 ViewBag.msg = "Record Successfully Save";
@@ -113,8 +110,8 @@ namespace SMEPanel.Controllers
             addsmes.username1 = Session["username"].ToString();
             addsmes.password = Session["password"].ToString();
             Universal obje = new Universal();
-            obje.objlists = objserv.wsgetsmelogindetails(addsmes).ToList();
-            obje.objpincode = objserv.wsgetallpincode().ToList();
+            obje.objlists = proxy.wsgetsmelogindetails(addsmes).ToList();
+            obje.objpincode = proxy.wsgetallpincode().ToList();
             return View(obje);
         }
         //End add shop
@@ -129,24 +126,20 @@ namespace SMEPanel.Controllers
                 return RedirectToAction("Index", "Home");
             }
 
-            Service objserv = new Service();
-            List<subsme> lt = new List<subsme>();
             int user_id = Convert.ToInt32(Session["User_id"]);
-            lt = objserv.wsgetallsubsmedetails(user_id).ToList();
             AddSmes addsmes = new AddSmes();
             addsmes.username1 = Session["username"].ToString();
             addsmes.password = Session["password"].ToString();
 
-            List<AddSmes> account = new List<AddSmes>();
-            foreach (var a in objserv.wsgetshopforallshop(user_id).ToList())
+            foreach (var a in proxy.wsgetshopforallshop(user_id).ToList())
             {
                 ViewBag.shopname = a.shopname;
             }
             Universal obje = new Universal();
-            obje.objsubsme = objserv.wsgetallsubsmedetails(user_id).ToList();
-            obje.objlists = objserv.wsgetsmelogindetails(addsmes).ToList();
-            obje.objpincode = objserv.wsgetallpincode().ToList();
-            obje.objaddsmes = objserv.wsgetshopforallshop(user_id).ToList();
+            obje.objsubsme = proxy.wsgetallsubsmedetails(user_id).ToList();
+            obje.objlists = proxy.wsgetsmelogindetails(addsmes).ToList();
+            obje.objpincode = proxy.wsgetallpincode().ToList();
+            obje.objaddsmes = proxy.wsgetshopforallshop(user_id).ToList();
             return View(obje);
         }
         [HttpPost]
@@ -159,16 +152,13 @@ namespace SMEPanel.Controllers
                 return RedirectToAction("Index", "Home");
             }
 
-            Service objserv = new Service();
-            List<subsme> lt = new List<subsme>();
             int user_id = Convert.ToInt32(Session["User_id"]);
-            lt = objserv.wsgetallsubsmedetails(user_id).ToList();
             AddSmes addsmes = new AddSmes();
             addsmes.username1 = Session["username"].ToString();
             addsmes.password = Session["password"].ToString();
             if (editid == "" || editid == null)
             {
-                objserv.wsdeleteallshopsubsmedetails(user_id, Convert.ToInt32(deleteid));
+                proxy.wsdeleteallshopsubsmedetails(user_id, Convert.ToInt32(deleteid));
             }
             else if (deleteid == "" || deleteid == null)
             {
@@ -189,7 +179,7 @@ namespace SMEPanel.Controllers
                 }
                 obj.subsme_zone = zone;
                 obj.subsme_update_date = DateTime.Now;
-                string msg = objserv.wsupdateallshopsubsmedetails(obj);
+                string msg = proxy.wsupdateallshopsubsmedetails(obj);
                 if (msg == "success")
                 {
                     ViewBag.msg = "Your shop successfully updated";
@@ -197,10 +187,10 @@ namespace SMEPanel.Controllers
                 }
             }
             Universal obje = new Universal();
-            obje.objsubsme = objserv.wsgetallsubsmedetails(user_id).ToList();
-            obje.objlists = objserv.wsgetsmelogindetails(addsmes).ToList();
-            obje.objpincode = objserv.wsgetallpincode().ToList();
-            obje.objaddsmes = objserv.wsgetshopforallshop(user_id).ToList();
+            obje.objsubsme = proxy.wsgetallsubsmedetails(user_id).ToList();
+            obje.objlists = proxy.wsgetsmelogindetails(addsmes).ToList();
+            obje.objpincode = proxy.wsgetallpincode().ToList();
+            obje.objaddsmes = proxy.wsgetshopforallshop(user_id).ToList();
             return View(obje);
         }
         //End All Shops
@@ -217,7 +207,6 @@ namespace SMEPanel.Controllers
                 return RedirectToAction("Index", "Home");
             }
 
-            List<subsme> list = new List<subsme>();
             smesendpost obj = new smesendpost();
             int user_id = Convert.ToInt32(Session["User_id"]);
             foreach (subsme l in proxy.wsgetsmeidsubsmedetails(subshopname).ToList())
@@ -238,19 +227,14 @@ namespace SMEPanel.Controllers
             obj.created_date = System.DateTime.Now;
             obj.status = 0;
             obj.deleted_flag = false;
-            list = proxy.wsgetallsubsmedetails(user_id).ToList();
 
             AddSmes Addsmes = new AddSmes();
             Addsmes.username1 = Session["username"].ToString();
             Addsmes.password = Session["password"].ToString();
-            List<smeCategory> li = new List<smeCategory>();
             foreach (smeCategory l in proxy.wsgetalltblsmecategory(user_id).ToList())
             {
                 ViewBag.flag = 1;
             }
-            List<AddSmes> paclist = new List<AddSmes>();
-            paclist = proxy.wsgettblsmepackage(user_id).ToList();
-            
             Universal obje = new Universal();
             obje.objsubsme = proxy.wsgetallsubsmedetails(user_id).ToList();
             obje.objcategory = proxy.wsgetalltblsmecategory(user_id).ToList();
@@ -278,7 +262,6 @@ namespace SMEPanel.Controllers
             }
 
             int user_id = Convert.ToInt32(Session["User_id"]);
-            List<subsme> list = new List<subsme>();
             smesendpost obj = new smesendpost();
             Session["checkflag"] = checkflag.ToString();
 
@@ -300,9 +283,8 @@ namespace SMEPanel.Controllers
             obj.category = category;
             float packageCostInFloat = float.Parse(packagecost, CultureInfo.InvariantCulture.NumberFormat);
 
-            List<AddSmes> paclist = new List<AddSmes>();
             string amt = string.Empty;
-            paclist = proxy.wsgettblsmepackage(user_id).ToList();
+            List<AddSmes> paclist = proxy.wsgettblsmepackage(user_id).ToList();
             if (paclist.Count != 0)
             {
                 foreach (AddSmes l in paclist)
@@ -329,13 +311,6 @@ namespace SMEPanel.Controllers
                 obj.status = 0;
                 obj.deleted_flag = false;
 
-                AddSmes Addsmes = new AddSmes();
-                Addsmes.username1 = Session["username"].ToString();
-                Addsmes.password = Session["password"].ToString();
-                Universal obje = new Universal();
-                obje.objsubsme = proxy.wsgetallsubsmedetails(user_id).ToList();
-
-                obje.objlists = proxy.wsgetsmelogindetails(Addsmes).ToList();
                 if (proxy.wsinserttblsmesendpost(obj) == "success")
                 {
                     Session["message"] = "Record Successfully Save";
@@ -360,8 +335,7 @@ namespace SMEPanel.Controllers
                 return RedirectToAction("Index", "Home");
             }
             int user_id = Convert.ToInt32(Session["User_id"]);
-            List<AddSmes> paclist = new List<AddSmes>();
-            paclist = proxy.wsgettblsmepackage(user_id).ToList();
+            List<AddSmes> paclist = proxy.wsgettblsmepackage(user_id).ToList();
             if (paclist.Count != 0)
             {
                 foreach (AddSmes l in paclist)
@@ -400,7 +374,6 @@ namespace SMEPanel.Controllers
             DateTime date1 = Convert.ToDateTime(datefrom).Date;
             DateTime date2 = Convert.ToDateTime(dateto).Date;
             smesendpost obj = new smesendpost();
-            List<smesendpost> list = new List<smesendpost>();
 
             obj.from_date = date1;
             obj.to_date = date2;
@@ -408,7 +381,6 @@ namespace SMEPanel.Controllers
             AddSmes addsmes = new AddSmes();
             addsmes.username1 = Session["username"].ToString();
             addsmes.password = Session["password"].ToString();
-            list = proxy.wsgetsmereport(obj).ToList();
             Universal obje = new Universal();
             obje.objsubsmesendpost = proxy.wsgetsmereport(obj).ToList();
             obje.objlists = proxy.wsgetsmelogindetails(addsmes).ToList();
@@ -485,7 +457,7 @@ HttpPostedFileBase file,string hstatus)
                 {
                     obj.parcel_image = prvimage;
                 }
-                else if (file != null)
+                else
                 {
                     obj.parcel_image = SaveImage(file) ?? prvimage;
                 }
@@ -520,12 +492,7 @@ HttpPostedFileBase file,string hstatus)
             AddSmes addsmes = new AddSmes() ;
             addsmes.username1 = Session["username"].ToString();
             addsmes.password = Session["password"].ToString();
-            List<AddSmes> package = new List<AddSmes>();
-            package = proxy.wsgettblsmepackage(user_id).ToList();
-            List<AddSmes> paclist = new List<AddSmes>();
-            var mine= proxy.wsgettblsmepackage(user_id).ToList();
-            var check = mine.Count;
-            if (check == 0)
+            if (proxy.wsgettblsmepackage(user_id).Length == 0)
             {
                 ViewBag.amount = "0";
                 ViewBag.msg = "Please contact obvaVik team";
@@ -555,7 +522,6 @@ HttpPostedFileBase file,string hstatus)
             addsmes.username1 = Session["username"].ToString();
             addsmes.password = Session["password"].ToString();
             AddSmes obj = new AddSmes();
-            List<AddSmes> lt = new List<AddSmes>();
             foreach (AddSmes u in proxy.wsgetsmeidforregisterbyuserid(user_id).ToList())
             {
                 obj.smeid = Convert.ToInt32(u.userid);
@@ -585,8 +551,6 @@ HttpPostedFileBase file,string hstatus)
         //Start Account
         public ActionResult Account(string pass)
         {
-            string ab = string.Empty;
-
             if (Session["User_id"] == null || Session["User_id"].ToString() == "")
             {
                 return RedirectToAction("Index", "Home");
@@ -599,7 +563,6 @@ HttpPostedFileBase file,string hstatus)
             obje.objsubsmesendpost = proxy.wsgetalltblsmesendpost(user_id).ToList();
             obje.objlists = proxy.wsgetsmelogindetails(addsmes).ToList();
 
-            List<AddSmes> listpass = new List<AddSmes>();
             foreach (AddSmes lts in proxy.wsgetsmelogin(user_id).ToList())
             {
                 ViewBag.pass = lts.password;
@@ -672,8 +635,6 @@ HttpPostedFileBase file,string hstatus)
             AddSmes addsmes = new AddSmes();
             addsmes.username1 = Session["username"].ToString();
             addsmes.password = Session["password"].ToString();
-            List<UserProfile> spgetpostrequestbyId = new List<UserProfile>();
-            spgetpostrequestbyId = proxy.spgetpostrequestbypostid(Convert.ToInt32(id)).ToList();
             Universal obje = new Universal();
             obje.objsubsmesendpost = proxy.wsgetalltblsmesendpost(user_id).ToList();
             obje.objpincode = proxy.wsgetallpincode().ToList();
@@ -687,7 +648,6 @@ HttpPostedFileBase file,string hstatus)
         //Start Request Accept
         public ActionResult RequestAccept(string id, string cost, string post_id, string mobileno)
         {
-            List<smepasscodedetails> listsmepass = new List<smepasscodedetails>();
             string mobile = string.Empty;
             string Checkflag = string.Empty;
             if (Session["User_id"] == null || Session["User_id"].ToString() == "")
@@ -707,30 +667,20 @@ HttpPostedFileBase file,string hstatus)
 
                 if (Checkflag == "")
                 {
-                    smepasscodedetails passobj = new smepasscodedetails();
-                    List<smesendpost> list = new List<smesendpost>();
                     foreach (smesendpost lst in proxy.wsgetmobileforpostrequest(Convert.ToInt32(post_id)).ToList())
                     {
                         mobile = lst.submobileno.ToString();
                     }
-                    string numbers = string.Empty; string value = string.Empty;
-                    int count = 4; string numbl = "";
-                    string val = string.Empty;
-                    numbl += "1,2,3,4,5,6,7,8,9,0";
-                    char[] spearator = { ',' };
-
-                    String[] strlist = numbl.Split(spearator);
-
-
-                    value = "";
+                    string passcode = string.Empty;
+                    int count = 4;
+                    String[] strlist = "1,2,3,4,5,6,7,8,9,0".Split(',');
                     using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
                     {
                         byte[] buffer = new byte[4];
                         for (int i = 0; i < count; i++)
                         {
                             rng.GetBytes(buffer);
-                            value = strlist[BitConverter.ToUInt32(buffer, 0) % (uint)strlist.Length];
-                            numbers = numbers + value;
+                            passcode = passcode + strlist[BitConverter.ToUInt32(buffer, 0) % (uint)strlist.Length];
                         }
                     }
 
@@ -740,10 +690,7 @@ HttpPostedFileBase file,string hstatus)
                     using (Stream stream = response.GetResponseStream())
                     using (StreamReader SR = new StreamReader(stream))
                     {
-                        string sms = SR.ReadToEnd();
-                        response.Close();
-                        stream.Close();
-                        SR.Close();
+                        SR.ReadToEnd();
                     }
 
 
@@ -751,26 +698,22 @@ HttpPostedFileBase file,string hstatus)
                     string message2 = "Hello,Your obvaVik Pickup Passcode is:";
 
                     using (HttpWebResponse response1 = (HttpWebResponse)WebRequest.Create("http://sms99.co.in/pushsms.php?username=YOUR_SMS_USERNAME&password=YOUR_SMS_PASSWORD&sender=YOUR_SENDER_ID&message="
-                        + message2 + numbers + "&numbers=" + mobile).GetResponse())
+                        + message2 + passcode + "&numbers=" + mobile).GetResponse())
                     using (Stream stream1 = response1.GetResponseStream())
                     using (StreamReader SR1 = new StreamReader(stream1))
                     {
-                        string sms1 = SR1.ReadToEnd();
-                        response1.Close();
-                        stream1.Close();
-                        SR1.Close();
+                        SR1.ReadToEnd();
                     }
 
-                    if (proxy.wsinertintosmepasscodes(Convert.ToInt32(id), Convert.ToInt32(post_id), Convert.ToInt32(cost), numbers, "404", false, false) == "success")
+                    if (proxy.wsinertintosmepasscodes(Convert.ToInt32(id), Convert.ToInt32(post_id), Convert.ToInt32(cost), passcode, "404", false, false) == "success")
                     {
                         Checkflag = "Your Request Accepted";
                     }
                 }
                 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string exe = ex.Message;
                 Checkflag = "Request Not Accepted, Please Try Again";
             }
             
@@ -780,7 +723,6 @@ HttpPostedFileBase file,string hstatus)
         //Start GetDistrict
         public ActionResult GetDistrict(string pin)
         {
-            List<pincode> list = new List<pincode>();
             string dis = string.Empty;
             try
             {
@@ -790,9 +732,8 @@ HttpPostedFileBase file,string hstatus)
                 }
                 
             }
-            catch (Exception ed)
+            catch (Exception)
             {
-                string exe = ed.Message;
             }
             return Content(dis);
         }
@@ -801,7 +742,6 @@ HttpPostedFileBase file,string hstatus)
         //Start CheckCategory
         public ActionResult CheckCategory(string category)
         {
-            List<smeCategory> list = new List<smeCategory>();
             string cat = string.Empty;
             try
             {
@@ -819,9 +759,8 @@ HttpPostedFileBase file,string hstatus)
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string exe = ex.Message;
             }
             return Content(cat);
         }
@@ -839,9 +778,8 @@ HttpPostedFileBase file,string hstatus)
                 int user_id = Convert.ToInt32(Session["User_id"]);
                 proxy.wsupdatecategory(Convert.ToInt32(id), user_id, category);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string exe = ex.Message;
             }
             return RedirectToAction("AddCategory");
         }
@@ -886,9 +824,6 @@ HttpPostedFileBase file,string hstatus)
                 obj.username1 = Session["username"].ToString();
                 obj.password = Session["password"].ToString();
 
-                List<smepoststatus> list = new List<smepoststatus>();
-                List<smepoststatus> listshipdetails = new List<smepoststatus>();
-
                 int post_id = Convert.ToInt32(id);
 
                 Universal objs = new Universal();
@@ -921,16 +856,14 @@ HttpPostedFileBase file,string hstatus)
                 AddSmes addsmes = new AddSmes();
                 addsmes.username1 = Session["username"].ToString();
                 addsmes.password = Session["password"].ToString();
-                List<subsme> lt = new List<subsme>();
                 Universal obje = new Universal();
                 obje.objlists = proxy.wsgetsmelogindetails(addsmes).ToList();
 
                 obje.objadmincontact = proxy.wsgetusersbasicdetailss(user_id).ToList();
                 return View(obje);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ex.Message.ToString();
             }
             return View();
 
@@ -947,32 +880,12 @@ HttpPostedFileBase file,string hstatus)
                 return RedirectToAction("Index", "Home");
             }
 
-            int user_id = Convert.ToInt32(Session["User_id"]);
-            AddSmes addsmes = new AddSmes();
-            addsmes.username1 = Session["username"].ToString();
-            addsmes.password = Session["password"].ToString();
-            List<AddSmes> account = new List<AddSmes>();
-            List<AddSmes> objacc = proxy.wsgetusersbasicdetails(user_id).ToList();
-
-            string shopname = string.Empty;
-            string smename = string.Empty;
-            string to = string.Empty;
-            string from = string.Empty;
-            foreach (AddSmes s in objacc)
-            {
-                shopname = s.shopname;
-                smename = s.smename;
-                to = (s.mobileno).ToString();
-                from = s.email;
-            }
             MailMessage mail = new MailMessage();
             mail.To.Add("support@obvavik.com");
             mail.From = new MailAddress(email);
             mail.Subject = subject;
 
-            string Body = message;
-
-            mail.Body = Body;
+            mail.Body = message;
             mail.IsBodyHtml = true;
             SmtpClient SmtpServer = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpHost"]);
             SmtpServer.Port = 587;
@@ -992,12 +905,10 @@ HttpPostedFileBase file,string hstatus)
                 return RedirectToAction("Index", "Home");
             }
 
-            int user_id = Convert.ToInt32(Session["User_id"]);
             AddSmes obj = new AddSmes();
             obj.username1 = Session["username"].ToString();
             obj.password = Session["password"].ToString();
-            int count = proxy.wsgetcountfordetails(Convert.ToInt32(post_id)); ;
-            ViewBag.count = count;
+            ViewBag.count = proxy.wsgetcountfordetails(Convert.ToInt32(post_id));
             Universal objs = new Universal();
             objs.objlists = proxy.wsgetsmelogindetails(obj).ToList();
 
@@ -1024,7 +935,6 @@ HttpPostedFileBase file,string hstatus)
 
             string source = string.Empty;
             int user_id = Convert.ToInt32(Session["User_id"]);
-            List<subsme> list = new List<subsme>();
             foreach (subsme s in proxy.wsgetsourcesubsmedetails(user_id, shopname).ToList())
             {
                 source = s.subsme_location;
