@@ -97,16 +97,16 @@ namespace SMEPanel.Controllers
          [HttpPost]
           public ActionResult notverifieddetails()
         {
-            ClassAuthentication AddSMEs = new ClassAuthentication();
+            ClassAuthentication notVerifiedUser = new ClassAuthentication();
             string BDZone1=Convert.ToString(Session["BDZone1"]);
             string BDZone2=Convert.ToString(Session["BDZone2"]);
             string BDZone3=Convert.ToString(Session["BDZone3"]);
             ClassAuthentication[] notverified = obj_ws.wsnotverifiedusers(BDZone1,BDZone2,BDZone3);
             if (notverified != null && notverified.Length > 0)
             {
-                AddSMEs = notverified[0];
+                notVerifiedUser = notverified[0];
             }
-            return Json(AddSMEs);
+            return Json(notVerifiedUser);
         }
 
         public ActionResult UserDetailView()
@@ -133,10 +133,7 @@ namespace SMEPanel.Controllers
         [HttpPost]
         public ActionResult GetPincodeByBD(int user_id)
         {
-            ClassAuthentication EditMyVolunteer = new ClassAuthentication();
-            string responseXML = obj_ws.getdetailss(user_id,0);
-            EditMyVolunteer.ResponseXML = responseXML;
-            return Json(EditMyVolunteer);
+            return Json(new ClassAuthentication { ResponseXML = obj_ws.getdetailss(user_id,0) });
         }
 
         [HttpPost]
@@ -144,8 +141,7 @@ namespace SMEPanel.Controllers
         {
             pincode[] pincodeArray = obj_ws.wsgetallpincode();
 
-            int count_recoeds = pincodeArray.Count();
-            if (count_recoeds > 0)
+            if (pincodeArray.Count() > 0)
             {
                 return Json(new { Success = 1, ResponseText = "Displaying All pincode", pincodeArray=pincodeArray }, JsonRequestBehavior.AllowGet);
                 
@@ -159,10 +155,7 @@ namespace SMEPanel.Controllers
         [HttpPost]
         public ActionResult CreateBDSMERelation(int user_id,int Pincode)
         {
-            ClassAuthentication EditMyVolunteer = new ClassAuthentication();
-            string responseXML = obj_ws.getdetailss(user_id,Pincode);
-            EditMyVolunteer.ResponseXML = responseXML;
-            return Json(EditMyVolunteer);
+            return Json(new ClassAuthentication { ResponseXML = obj_ws.getdetailss(user_id,Pincode) });
         }
 
     }
