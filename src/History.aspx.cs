@@ -21,41 +21,41 @@ public partial class History : System.Web.UI.Page
             {
                 if (Request.QueryString["id"] == "all")
                 {
-                    soltevo.smepoststatus[] dt = ws.wsgetallsmepostpost();
+                    soltevo.smepoststatus[] posts = ws.wsgetallsmepostpost();
 
-                    if (dt.Length != 0)
+                    if (posts.Length != 0)
                     {
-                        GridView1.DataSource = dt;
+                        GridView1.DataSource = posts;
                         GridView1.DataBind();
                     }
                 }
                 else if (Request.QueryString["id"] == "delivered")
                 {
-                    soltevo.smepoststatus[] dt = ws.wspgetallsmepostdelivered();
+                    soltevo.smepoststatus[] posts = ws.wspgetallsmepostdelivered();
 
-                    if (dt.Length != 0)
+                    if (posts.Length != 0)
                     {
-                        GridView1.DataSource = dt;
+                        GridView1.DataSource = posts;
                         GridView1.DataBind();
                     }
                 }
                 else if (Request.QueryString["id"] == "underprocess")
                 {
-                    soltevo.smepoststatus[] dt = ws.wsgetallsmepostunderprocess();
+                    soltevo.smepoststatus[] posts = ws.wsgetallsmepostunderprocess();
 
-                    if (dt.Length != 0)
+                    if (posts.Length != 0)
                     {
-                        GridView1.DataSource = dt;
+                        GridView1.DataSource = posts;
                         GridView1.DataBind();
                     }
                 }
                 else if (Request.QueryString["id"] == "pickup")
                 {
-                    soltevo.smepoststatus[] dt = ws.wsgetallsmepostpickup();
+                    soltevo.smepoststatus[] posts = ws.wsgetallsmepostpickup();
 
-                    if (dt.Length != 0)
+                    if (posts.Length != 0)
                     {
-                        GridView1.DataSource = dt;
+                        GridView1.DataSource = posts;
                         GridView1.DataBind();
                     }
                 }

@@ -22,10 +22,10 @@ public partial class follow : System.Web.UI.Page
                 if (Request.QueryString["type"] == "admin")
                 {
 
-                    soltevo.AddSmes[] ds = ws.wsgetfollowupforSubAdmin(0);
-                    if (ds.Length != 0)
+                    soltevo.AddSmes[] followups = ws.wsgetfollowupforSubAdmin(0);
+                    if (followups.Length != 0)
                     {
-                        grdSMEsearch.DataSource = ds;
+                        grdSMEsearch.DataSource = followups;
                         grdSMEsearch.DataBind();
                     }
                     else
@@ -37,10 +37,10 @@ public partial class follow : System.Web.UI.Page
                 else if (Request.QueryString["type"] == "user")
                 {
 
-                    soltevo.AddSmes[] ds = ws.wsgetfollowupforSubAdmin(Convert.ToInt32(Session["Userid"]));
-                    if (ds.Length != 0)
+                    soltevo.AddSmes[] followups = ws.wsgetfollowupforSubAdmin(Convert.ToInt32(Session["Userid"]));
+                    if (followups.Length != 0)
                     {
-                        grdSMEsearch.DataSource = ds;
+                        grdSMEsearch.DataSource = followups;
                         grdSMEsearch.DataBind();
                     }
                     else

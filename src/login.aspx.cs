@@ -12,13 +12,13 @@ public partial class login : System.Web.UI.Page
     }
     protected void btnlogin_Click(object sender, EventArgs e)
     {
-        soltevo.AddSmes[] ds = ws.wsgetbdlogindetails(new soltevo.AddSmes { email = txtemail.Text, password = txtpassword.Text });
-        if (ds.Length != 0)
+        soltevo.AddSmes[] accounts = ws.wsgetbdlogindetails(new soltevo.AddSmes { email = txtemail.Text, password = txtpassword.Text });
+        if (accounts.Length != 0)
         {
-            Session["value"] = ds[0].usertype == 0 ? "Admin" : "User";
-            Session["uid"] = ds[0].bd_id;
-            Session["Userid"] = ds[0].bd_id;
-            Session["usertype"] = ds[0].usertype;
+            Session["value"] = accounts[0].usertype == 0 ? "Admin" : "User";
+            Session["uid"] = accounts[0].bd_id;
+            Session["Userid"] = accounts[0].bd_id;
+            Session["usertype"] = accounts[0].usertype;
             Response.Redirect("home.aspx");
         }
         else

@@ -22,10 +22,10 @@ public partial class nonintresteduser : System.Web.UI.Page
 
                 if (Request.QueryString["type"] == "admin")
                 {
-                    soltevo.smesendpost[] dt3 = ws.wsgetnonintresteduserforSubAdmin("0");
-                    if (dt3.Length != 0)
+                    soltevo.smesendpost[] users = ws.wsgetnonintresteduserforSubAdmin("0");
+                    if (users.Length != 0)
                     {
-                        grdsendpost.DataSource = dt3;
+                        grdsendpost.DataSource = users;
                         grdsendpost.DataBind();
                     }
                     else
@@ -39,10 +39,10 @@ public partial class nonintresteduser : System.Web.UI.Page
                 }
                 else if (Request.QueryString["type"] == "user")
                 {
-                    soltevo.smesendpost[] dt3 = ws.wsgetnonintresteduserforSubAdmin(Convert.ToInt32(Session["Userid"]).ToString());
-                    if (dt3.Length != 0)
+                    soltevo.smesendpost[] users = ws.wsgetnonintresteduserforSubAdmin(Convert.ToInt32(Session["Userid"]).ToString());
+                    if (users.Length != 0)
                     {
-                        grdsendpost.DataSource = dt3;
+                        grdsendpost.DataSource = users;
                         grdsendpost.DataBind();
                     }
                     else

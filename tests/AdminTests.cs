@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    // The admin Web Forms pages (W1-W5).
+    // The admin Web Forms pages.
     public class AdminTests
     {
         // Posts the page's form back (its hidden fields) with the given fields added.

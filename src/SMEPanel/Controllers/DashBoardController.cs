@@ -406,7 +406,7 @@ namespace SMEPanel.Controllers
                 Session["msg"] = null;
             }
             Universal obje = new Universal();
-            obje.objsubsmesendpost = proxy.wsgetalltblsmesendpost(user_id).OrderByDescending(xyz => xyz.post_id).ToList();
+            obje.objsubsmesendpost = proxy.wsgetalltblsmesendpost(user_id).OrderByDescending(post => post.post_id).ToList();
             obje.objpincode = proxy.wsgetallpincode().ToList();
             obje.objlists = proxy.wsgetsmelogindetails(addsmes).ToList();
             obje.objcategory = proxy.wsgetalltblsmecategory(user_id).ToList();
